@@ -1,0 +1,27 @@
+// Stand-in for android/content/Context: the bound class, with only the members the parts call.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Content {
+
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public class Context : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Context", typeof (Context));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe Context () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+	}
+}

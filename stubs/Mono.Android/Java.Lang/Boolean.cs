@@ -1,0 +1,18 @@
+// Stand-in for java/lang/Boolean: the bound class, with only the members the parts call.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
+	public class Boolean : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Boolean", typeof (Boolean));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
