@@ -33,7 +33,7 @@ namespace Com.Renratec.Sdk
 
         // The name of the Item Store location.
         [Register("LOCATION_ITEM_STORE")]
-        public const string LocationItemStore = "GItem Store";
+        public const string LocationItemStore = "Item Store";
 
         // The name of the Leaderboard location.
         [Register("LOCATION_LEADERBOARD")]
