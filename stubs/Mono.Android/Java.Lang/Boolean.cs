@@ -14,5 +14,8 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("booleanValue", "()Z", "")]
+		public unsafe bool BooleanValue () => _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("booleanValue.()Z", this, null);
 	}
 }

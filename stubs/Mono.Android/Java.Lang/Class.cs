@@ -14,5 +14,9 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		/// <summary>The Java class of a managed type: its bound class, or the class generated for it.</summary>
+		public static Class FromType (Type type) =>
+			GetObject<Class> (Dalvik.Vm.NewRef (Dalvik.Vm.ClassOfManaged (type)), JniHandleOwnership.TransferLocalRef);
 	}
 }

@@ -14,5 +14,7 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		public String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) {}
 	}
 }
