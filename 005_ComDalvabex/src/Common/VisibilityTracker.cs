@@ -460,7 +460,7 @@ namespace Com.Dalvabex.Common
 			      * The visibility of ANY view within the tracker has changed.
 			      */
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.common']/interface[@name='VisibilityTracker.VisibilityTrackerListener']/method[@name='onVisibilityChanged' and count(parameter)=2 and parameter[1][@type='java.util.List&lt;android.view.View&gt;'] and parameter[2][@type='java.util.List&lt;android.view.View&gt;']]"
-			[Register ("onVisibilityChanged", "(Ljava/util/List;Ljava/util/List;)V", "GetOnVisibilityChanged_Ljava_util_List_Ljava_util_List_Handler:Com.Dalvabex.Common.VisibilityTracker/IVisibilityTrackerListenerInvoker, DortaNo")]
+			[Register ("onVisibilityChanged", "(Ljava/util/List;Ljava/util/List;)V", "GetOnVisibilityChanged_Ljava_util_List_Ljava_util_List_Handler:Com.Dalvabex.Common.VisibilityTracker/IVisibilityTrackerListenerInvoker, DalvaBexSDK_Base")]
 			void OnVisibilityChanged (global::System.Collections.Generic.IList<global::Android.Views.View> p0, global::System.Collections.Generic.IList<global::Android.Views.View> p1);
 			
 		}

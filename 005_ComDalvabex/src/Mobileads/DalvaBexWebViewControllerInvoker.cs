@@ -34,14 +34,14 @@ namespace Com.Dalvabex.Mobileads {
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/dalvabex/mobileads/DalvaBexWebViewController", typeof (DalvaBexWebViewControllerInvoker));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='DalvaBexWebViewController']/method[@name='getLayoutParams' and count(parameter)=0]"
-		protected override global::Android.Views.ViewGroup.LayoutParams LayoutParams {
+		protected override unsafe global::Android.Views.ViewGroup.LayoutParams LayoutParams {
 			[global::Android.Runtime.Register ("getLayoutParams", "()Landroid/view/ViewGroup$LayoutParams;", "GetGetLayoutParamsHandler")]
 			get { return global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup.LayoutParams> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getLayoutParams.()Landroid/view/ViewGroup$LayoutParams;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='DalvaBexWebViewController']/method[@name='createWebView' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("createWebView", "()Lcom/dalvabex/mobileads/BaseWebView;", "GetCreateWebViewHandler")]
-		protected override global::Com.Dalvabex.Mobileads.BaseWebView CreateWebView ()
+		protected override unsafe global::Com.Dalvabex.Mobileads.BaseWebView CreateWebView ()
 		{
 			const string __id = "createWebView.()Lcom/dalvabex/mobileads/BaseWebView;";
 			try {

@@ -560,35 +560,35 @@ namespace Com.Dalvabex.Network {
 			/// <java-name>
 			/// onForceExplicitNo
 			/// </java-name>
-			[global::Android.Runtime.Register ("onForceExplicitNo", "(Ljava/lang/String;)V", "GetOnForceExplicitNo_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DortaNo")]
+			[global::Android.Runtime.Register ("onForceExplicitNo", "(Ljava/lang/String;)V", "GetOnForceExplicitNo_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DalvaBexSDK_Base")]
 			
 			void OnForceExplicitNo (string p0);
 
 			/// <java-name>
 			/// onForceGdprApplies
 			/// </java-name>
-			[global::Android.Runtime.Register ("onForceGdprApplies", "()V", "GetOnForceGdprAppliesHandler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DortaNo")]
+			[global::Android.Runtime.Register ("onForceGdprApplies", "()V", "GetOnForceGdprAppliesHandler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DalvaBexSDK_Base")]
 			
 			void OnForceGdprApplies ();
 
 			/// <java-name>
 			/// onInvalidateConsent
 			/// </java-name>
-			[global::Android.Runtime.Register ("onInvalidateConsent", "(Ljava/lang/String;)V", "GetOnInvalidateConsent_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DortaNo")]
+			[global::Android.Runtime.Register ("onInvalidateConsent", "(Ljava/lang/String;)V", "GetOnInvalidateConsent_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DalvaBexSDK_Base")]
 			
 			void OnInvalidateConsent (string p0);
 
 			/// <java-name>
 			/// onReacquireConsent
 			/// </java-name>
-			[global::Android.Runtime.Register ("onReacquireConsent", "(Ljava/lang/String;)V", "GetOnReacquireConsent_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DortaNo")]
+			[global::Android.Runtime.Register ("onReacquireConsent", "(Ljava/lang/String;)V", "GetOnReacquireConsent_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DalvaBexSDK_Base")]
 			
 			void OnReacquireConsent (string p0);
 
 			/// <java-name>
 			/// onRequestSuccess
 			/// </java-name>
-			[global::Android.Runtime.Register ("onRequestSuccess", "(Ljava/lang/String;)V", "GetOnRequestSuccess_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DortaNo")]
+			[global::Android.Runtime.Register ("onRequestSuccess", "(Ljava/lang/String;)V", "GetOnRequestSuccess_Ljava_lang_String_Handler:Com.Dalvabex.Network.MultiAdResponse/IServerOverrideListenerInvoker, DalvaBexSDK_Base")]
 			
 			void OnRequestSuccess (string p0);
 		}

@@ -5,8 +5,15 @@ using Android.Runtime;
 
 namespace Java.Interop {
 
+	public enum JniObjectReferenceType {
+		Invalid,
+		Local,
+		Global,
+		WeakGlobal,
+	}
+
 	public struct JniObjectReference {
-		public JniObjectReference (IntPtr handle) { Handle = handle; }
+		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local) { Handle = handle; }
 		public IntPtr Handle { get; }
 		public bool IsValid => Handle != IntPtr.Zero;
 	}

@@ -272,7 +272,7 @@ namespace Com.Dalvabex.Common.Privacy {
 			/// The connector string names the handler method together with its declaring type and
 			/// assembly. Renaming any of these breaks native registration.
 			/// </summary>
-			[global::Android.Runtime.Register ("onIdChanged", "(Lcom/dalvabex/common/privacy/AdvertisingId;Lcom/dalvabex/common/privacy/AdvertisingId;)V", "GetOnIdChanged_Lcom_dalvabex_common_privacy_AdvertisingId_Lcom_dalvabex_common_privacy_AdvertisingId_Handler:Com.Dalvabex.Common.Privacy.DalvaBexIdentifier/IAdvertisingIdChangeListenerInvoker, DortaNo")]
+			[global::Android.Runtime.Register ("onIdChanged", "(Lcom/dalvabex/common/privacy/AdvertisingId;Lcom/dalvabex/common/privacy/AdvertisingId;)V", "GetOnIdChanged_Lcom_dalvabex_common_privacy_AdvertisingId_Lcom_dalvabex_common_privacy_AdvertisingId_Handler:Com.Dalvabex.Common.Privacy.DalvaBexIdentifier/IAdvertisingIdChangeListenerInvoker, DalvaBexSDK_Base")]
 			void OnIdChanged (global::Com.Dalvabex.Common.Privacy.AdvertisingId p0, global::Com.Dalvabex.Common.Privacy.AdvertisingId p1);
 
 		}
