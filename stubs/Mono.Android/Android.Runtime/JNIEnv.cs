@@ -55,6 +55,15 @@ namespace Android.Runtime {
 		public static unsafe long CallLongMethod (IntPtr handle, IntPtr methodId) => (long) Call (handle, methodId, null);
 		public static unsafe IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId) => Vm.NewRef (Call (handle, methodId, null));
 
+		public static IntPtr GetStaticMethodID (IntPtr classHandle, string name, string signature) => GetMethodID (classHandle, name, signature);
+
+		public static unsafe IntPtr CallStaticObjectMethod (IntPtr classHandle, IntPtr methodId, params JValue [] args)
+		{
+			var member = Vm.MethodName (methodId);
+			fixed (JValue* p = args)
+				return Vm.NewRef (Vm.InvokeStatic ((JavaClass) Vm.Value (classHandle), member, Vm.Arguments (member.Substring (member.IndexOf ('(')), (long*) p)));
+		}
+
 		/// <summary>Makes the Java object of a generated class (a "mono/..." implementor); its constructor runs in FinishCreateInstance.</summary>
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue [] args) =>
 			Vm.NewRef (Vm.Alloc (Vm.FindClass (jniClassName)));
