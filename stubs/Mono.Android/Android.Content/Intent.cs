@@ -15,6 +15,11 @@ namespace Android.Content {
 
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public unsafe string Action {
+			[Register ("getAction", "()Ljava/lang/String;", "")]
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAction.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
 		public unsafe Intent () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -14,5 +14,18 @@ namespace Android.Net {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("parse", "(Ljava/lang/String;)Landroid/net/Uri;", "")]
+		public static unsafe Uri Parse (string uriString)
+		{
+			IntPtr native_uriString = JNIEnv.NewString (uriString);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_uriString);
+				return GetObject<Uri> (_members.StaticMethods.InvokeObjectMethod ("parse.(Ljava/lang/String;)Landroid/net/Uri;", __args).Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_uriString);
+			}
+		}
 	}
 }

@@ -14,5 +14,17 @@ namespace Android.OS {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("obtain", "()Landroid/os/Parcel;", "")]
+		public static unsafe Parcel Obtain () =>
+			GetObject<Parcel> (_members.StaticMethods.InvokeObjectMethod ("obtain.()Landroid/os/Parcel;", null).Handle, JniHandleOwnership.TransferLocalRef);
+
+		[Register ("setDataPosition", "(I)V", "")]
+		public unsafe void SetDataPosition (int pos)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (pos);
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setDataPosition.(I)V", this, __args);
+		}
 	}
 }

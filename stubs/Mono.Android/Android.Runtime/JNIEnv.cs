@@ -112,7 +112,10 @@ namespace Android.Runtime {
 
 	/// <summary>Values between the managed side and the Java side, by the managed type.</summary>
 	static class JavaConvert {
-		public static object ToJava (object value) => value is IJavaObject o ? Vm.Value (o.Handle) : Vm.ToJava (value);
+		public static object ToJava (object value) => value is IJavaObject o ? Vm.Value (o.Handle)
+			: value is System.Collections.IDictionary d && !(value is System.Collections.Generic.Dictionary<object, object>)
+				? new Dalvik.java.util.HashMap (d.Keys.Cast<object> ().ToDictionary (k => ToJava (k), k => ToJava (d [k])))
+				: Vm.ToJava (value);
 
 		public static object FromJava (object value, Type type)
 		{

@@ -14,5 +14,9 @@ namespace Java.Lang.Ref {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected WeakReference (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("get", "()Ljava/lang/Object;", "")]
+		public unsafe global::Java.Lang.Object Get () =>
+			GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeVirtualObjectMethod ("get.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }

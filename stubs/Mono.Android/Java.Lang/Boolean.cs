@@ -15,6 +15,18 @@ namespace Java.Lang {
 
 		protected Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		[Register (".ctor", "(Z)V", "")]
+		public unsafe Boolean (bool value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (value);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Z)V", GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Z)V", this, __args);
+		}
+
 		[Register ("booleanValue", "()Z", "")]
 		public unsafe bool BooleanValue () => _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("booleanValue.()Z", this, null);
 	}

@@ -14,5 +14,20 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "(I)V", "")]
+		public unsafe Integer (int value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (value);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(I)V", GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(I)V", this, __args);
+		}
+
+		[Register ("intValue", "()I", "")]
+		public unsafe int IntValue () => _members.InstanceMethods.InvokeNonvirtualInt32Method ("intValue.()I", this, null);
 	}
 }

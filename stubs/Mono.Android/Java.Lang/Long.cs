@@ -14,5 +14,17 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "(J)V", "")]
+		public unsafe Long (long value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (value);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(J)V", GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(J)V", this, __args);
+		}
 	}
 }

@@ -80,12 +80,15 @@ namespace Java.Lang {
 		static Type WrapperType (JavaClass c, Type wanted)
 		{
 			for (; c != null; c = c.Super) {
-				var t = c.Generated ? null : c.ManagedType ?? Vm.BoundType (c.Name);
+				// A managed subclass made on the Java side is activated through its (IntPtr, JniHandleOwnership) constructor, as on a device.
+				var t = c.Generated ? (Activatable (c.ManagedType) ? c.ManagedType : null) : c.ManagedType ?? Vm.BoundType (c.Name);
 				if (t != null && wanted.IsAssignableFrom (t) && t != typeof (Object))
 					return Invoker (t);
 			}
 			return wanted.IsAssignableFrom (typeof (Object)) ? typeof (Object) : Invoker (wanted);
 		}
+
+		static bool Activatable (Type t) => !t.IsAbstract && t.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null) != null;
 
 		static Type Invoker (Type t)
 		{

@@ -23,5 +23,20 @@ namespace Org.Json {
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
+
+		[Register ("put", "(Ljava/lang/String;Ljava/lang/Object;)Lorg/json/JSONObject;", "")]
+		public unsafe JSONObject Put (string name, global::Java.Lang.Object value)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_name);
+				__args [1] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("put.(Ljava/lang/String;Ljava/lang/Object;)Lorg/json/JSONObject;", this, __args);
+				return GetObject<JSONObject> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
 	}
 }

@@ -6,5 +6,11 @@ namespace Dalvik.com.dalvabex.common {
 		/// <summary>The ad server host; a plain name, never contacted by the stand-in.</summary>
 		[Java ("HOST.Ljava/lang/String;")]
 		public static string HOST = "ads.dalvabex.com";
+
+		[Java ("GDPR_SYNC_HANDLER.Ljava/lang/String;")]
+		public static string GDPR_SYNC_HANDLER = "/m/gdpr_sync";
+
+		[Java ("GDPR_CONSENT_HANDLER.Ljava/lang/String;")]
+		public static string GDPR_CONSENT_HANDLER = "/m/gdpr_consent_dialog";
 	}
 }
