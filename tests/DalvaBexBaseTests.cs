@@ -164,7 +164,7 @@ namespace Bindings.Tests {
 			Assert.True (debug.OnConsoleMessage (null) && debug.OnJsAlert ("hi", null));
 			As<IImpressionListener> ().OnImpression ("unit-1", null);
 
-			Assert.Equal (Expected, ((Dalvik.com.dalvabex.common.ListenerRecorder) Dalvik.Vm.Value (h)).Calls);
+			Assert.Equal (Expected, ((ListenerRecorder) Dalvik.Vm.Value (h)).Calls);
 			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IImpressionListener> (controller.Handle, JniHandleOwnership.DoNotTransfer));
 		}
 

@@ -1,8 +1,9 @@
-// Stand-in for the SDK's own Java objects that implement its listener interfaces (not rebuilt): one object that records each call it gets.
+// A Java-side object for the tests: it implements the base binding's listener interfaces on the Java side and records each call it gets.
 using System.Collections.Generic;
 using System.Linq;
+using Dalvik;
 
-namespace Dalvik.com.dalvabex.common {
+namespace Bindings.Tests {
 
 	/// <summary>
 	/// Implements the listener interfaces of the base binding. Each call is recorded as its name and
