@@ -33,13 +33,5 @@ namespace Android.Content {
 		[Register ("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler")]
 		public abstract void OnReceive (Context context, Intent intent);
 
-		protected unsafe BroadcastReceiver () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
 	}
 }

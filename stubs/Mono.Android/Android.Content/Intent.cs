@@ -20,13 +20,5 @@ namespace Android.Content {
 			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAction.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		public unsafe Intent () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
 	}
 }

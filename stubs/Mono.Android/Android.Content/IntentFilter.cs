@@ -32,13 +32,5 @@ namespace Android.Content {
 			}
 		}
 
-		public unsafe IntentFilter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
 	}
 }

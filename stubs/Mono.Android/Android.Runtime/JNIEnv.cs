@@ -22,7 +22,6 @@ namespace Android.Runtime {
 		}
 
 		public static IntPtr NewGlobalRef (IntPtr handle) => Vm.NewRef (Vm.Value (handle));
-		public static IntPtr NewLocalRef (IntPtr handle) => Vm.NewRef (Vm.Value (handle));
 		public static void DeleteLocalRef (IntPtr handle) => Vm.DeleteRef (handle);
 		public static void DeleteGlobalRef (IntPtr handle) => Vm.DeleteRef (handle);
 
@@ -52,7 +51,6 @@ namespace Android.Runtime {
 		public static unsafe void CallVoidMethod (IntPtr handle, IntPtr methodId) => Call (handle, methodId, null);
 		public static unsafe bool CallBooleanMethod (IntPtr handle, IntPtr methodId) => (bool) Call (handle, methodId, null);
 		public static unsafe int CallIntMethod (IntPtr handle, IntPtr methodId) => (int) Call (handle, methodId, null);
-		public static unsafe long CallLongMethod (IntPtr handle, IntPtr methodId) => (long) Call (handle, methodId, null);
 		public static unsafe IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId) => Vm.NewRef (Call (handle, methodId, null));
 
 		public static IntPtr GetStaticMethodID (IntPtr classHandle, string name, string signature) => GetMethodID (classHandle, name, signature);
@@ -90,8 +88,6 @@ namespace Android.Runtime {
 				result.SetValue (JavaConvert.FromJava (java.GetValue (i), elementType), i);
 			return result;
 		}
-
-		public static T [] GetArray<T> (IntPtr handle) => (T []) GetArray (handle, JniHandleOwnership.DoNotTransfer, typeof (T));
 
 		public static IntPtr NewArray<T> (T [] array)
 		{

@@ -7,17 +7,10 @@ namespace Android.Runtime {
 	[StructLayout (LayoutKind.Explicit, Size = 8)]
 	public struct JValue {
 		[FieldOffset (0)] long j;
-		[FieldOffset (0)] float f;
-		[FieldOffset (0)] double d;
 
 		public JValue (bool value) : this () { j = value ? 1 : 0; }
-		public JValue (sbyte value) : this () { j = value; }
-		public JValue (char value) : this () { j = value; }
-		public JValue (short value) : this () { j = value; }
 		public JValue (int value) : this () { j = value; }
 		public JValue (long value) : this () { j = value; }
-		public JValue (float value) : this () { f = value; }
-		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { j = value.ToInt64 (); }
 		public JValue (IJavaObject value) : this () { j = value == null ? 0 : value.Handle.ToInt64 (); }
 	}

@@ -15,13 +15,5 @@ namespace Android.Util {
 
 		protected DisplayMetrics (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public unsafe DisplayMetrics () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
 	}
 }

@@ -45,8 +45,6 @@ namespace Dalvik {
 				handles.Remove (handle);
 		}
 
-		internal static int LiveHandles => handles.Count;
-
 		// ---- classes ----
 
 		internal static void NoteAssembly (Assembly asm)

@@ -22,18 +22,10 @@ namespace Java.Interop {
 	[StructLayout (LayoutKind.Explicit, Size = 8)]
 	public struct JniArgumentValue {
 		[FieldOffset (0)] long j;
-		[FieldOffset (0)] int i;
-		[FieldOffset (0)] float f;
-		[FieldOffset (0)] double d;
 
 		public JniArgumentValue (bool value) : this () { j = value ? 1 : 0; }
-		public JniArgumentValue (sbyte value) : this () { j = value; }
-		public JniArgumentValue (char value) : this () { j = value; }
-		public JniArgumentValue (short value) : this () { j = value; }
 		public JniArgumentValue (int value) : this () { j = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
-		public JniArgumentValue (float value) : this () { f = value; }
-		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { j = value.ToInt64 (); }
 		public JniArgumentValue (JniObjectReference value) : this () { j = value.Handle.ToInt64 (); }
 		public JniArgumentValue (IJavaPeerable value) : this () { j = value == null ? 0 : value.PeerReference.Handle.ToInt64 (); }
