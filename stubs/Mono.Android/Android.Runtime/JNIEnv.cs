@@ -40,7 +40,7 @@ namespace Android.Runtime {
 		static unsafe object Call (IntPtr handle, IntPtr methodId, JValue* args)
 		{
 			var member = Vm.MethodName (methodId);
-			return Vm.Invoke (Vm.Value (handle), member, Vm.Arguments (member.Substring (member.IndexOf ('(')), (long*) args));
+			return Vm.Invoke (Vm.Value (handle), member, Vm.Arguments (member, (long*) args));
 		}
 
 		public static unsafe void CallVoidMethod (IntPtr handle, IntPtr methodId, JValue* args) => Call (handle, methodId, args);
@@ -59,7 +59,7 @@ namespace Android.Runtime {
 		{
 			var member = Vm.MethodName (methodId);
 			fixed (JValue* p = args)
-				return Vm.NewRef (Vm.InvokeStatic ((JavaClass) Vm.Value (classHandle), member, Vm.Arguments (member.Substring (member.IndexOf ('(')), (long*) p)));
+				return Vm.NewRef (Vm.InvokeStatic ((JavaClass) Vm.Value (classHandle), member, Vm.Arguments (member, (long*) p)));
 		}
 
 		/// <summary>Makes the Java object of a generated class (a "mono/..." implementor); its constructor runs in FinishCreateInstance.</summary>
@@ -108,10 +108,18 @@ namespace Android.Runtime {
 
 	/// <summary>Values between the managed side and the Java side, by the managed type.</summary>
 	static class JavaConvert {
-		public static object ToJava (object value) => value is IJavaObject o ? Vm.Value (o.Handle)
-			: value is System.Collections.IDictionary d && !(value is System.Collections.Generic.Dictionary<object, object>)
-				? new Dalvik.java.util.HashMap (d.Keys.Cast<object> ().ToDictionary (k => ToJava (k), k => ToJava (d [k])))
-				: Vm.ToJava (value);
+		/// <summary>A managed value as a Java value; a managed dictionary (not the Java side's own) is copied with its entries converted.</summary>
+		public static object ToJava (object value)
+		{
+			switch (value) {
+			case IJavaObject o:
+				return Vm.Value (o.Handle);
+			case System.Collections.IDictionary d when !(value is System.Collections.Generic.Dictionary<object, object>):
+				return new Dalvik.java.util.HashMap (d.Keys.Cast<object> ().ToDictionary (k => ToJava (k), k => ToJava (d [k])));
+			default:
+				return Vm.ToJava (value);
+			}
+		}
 
 		public static object FromJava (object value, Type type)
 		{

@@ -413,7 +413,7 @@ namespace Dalvik {
 
 		// ---- JNI-level argument conversion ----
 
-		/// <summary>The parameter and return types of a JNI signature: "(ILjava/lang/String;)V" gives ["I", "Ljava/lang/String;"], "V".</summary>
+		/// <summary>The parameter and return types of a JNI signature, or of a member "name.(sig)ret": "(ILjava/lang/String;)V" gives ["I", "Ljava/lang/String;"], "V".</summary>
 		public static (List<string> parameters, string result) ParseSignature (string sig)
 		{
 			var ps = new List<string> ();

@@ -31,7 +31,7 @@ namespace Java.Interop {
 		internal static object Self (IJavaPeerable self) => Vm.Value (self.PeerReference.Handle);
 
 		internal static unsafe object [] Args (string member, JniArgumentValue* args) =>
-			Vm.Arguments (member.Substring (member.IndexOf ('(')), (long*) args);
+			Vm.Arguments (member, (long*) args);
 	}
 
 	/// <summary>A Java class as the bindings see it: a global reference to it.</summary>
