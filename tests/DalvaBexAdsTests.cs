@@ -61,7 +61,9 @@ namespace Bindings.Tests {
 		[Fact]
 		public void FactoryMakesTheNamedAdapterAndTheSdkCallsReachItsOverrides ()
 		{
+			var made = MyAd.Made;
 			var ad = Assert.IsType<MyAd> (BaseAdFactory.Create ("com.example.MyAd"));
+			Assert.Equal (made + 1, MyAd.Made);
 			ad.Listen (new AdListener (ad.Log));
 			var data = new AdData.Builder ().InvokeAdUnit ("unit").Build ();
 
@@ -237,7 +239,8 @@ namespace Bindings.Tests {
 		class MyAd : BaseAd {
 			public readonly List<string> Log = new List<string> ();
 			public readonly ILifecycleListener Lifecycle = new AppLifecycle ();
-			MyAd (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+			public static int Made;
+			public MyAd () => Made++;
 
 			public void Listen (AdListener l) => (MLoadListener, MInteractionListener) = (l, l);
 			protected override string AdNetworkId => "my-network";

@@ -55,6 +55,15 @@ namespace Bindings.Tests {
 
 			Assert.Equal (new [] { "loadFailure late NOT_INITIALIZED", "loadFailure  MISSING_AD_UNIT_ID", "playbackError late VIDEO_NOT_AVAILABLE" }, log);
 			Assert.False (Manager.HasVideo ("late"));
+
+			// A null ad unit is an unknown one.
+			Assert.Empty (Manager.GetAvailableRewards (null));
+			Manager.SelectReward (null, reward);
+			Manager.OnRewardedVideoCompleted (adapter, null, null);
+			Assert.Equal ("completed  other", log.Last ());
+			Assert.Null (Manager.GetInstanceMediationSettings (Java.Lang.Class.FromType (typeof (UnitSettings)), null));
+			Manager.OnRewardedVideoLoadSuccess (adapter, null);
+			Assert.Equal ("loaded ", log.Last ());
 		}
 
 		[Fact]

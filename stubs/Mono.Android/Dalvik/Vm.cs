@@ -65,7 +65,19 @@ namespace Dalvik {
 			asm.GetType ("Java.Interop.__TypeRegistrations")
 				?.GetMethod ("RegisterPackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
 				?.Invoke (null, null);
+			// As a device registers the app's binding assemblies at start-up: those referenced and built on Mono.Android too.
+			if (asm != typeof (Vm).Assembly)
+				foreach (var r in asm.GetReferencedAssemblies ())
+					if (Load (r) is Assembly a && BuiltOnMonoAndroid (a))
+						NoteAssembly (a);
 		}
+
+		static Assembly Load (AssemblyName name)
+		{
+			try { return Assembly.Load (name); } catch (System.IO.IOException) { return null; }
+		}
+
+		static bool BuiltOnMonoAndroid (Assembly a) => a.GetReferencedAssemblies ().Any (r => r.Name == typeof (Vm).Assembly.GetName ().Name);
 
 		static IEnumerable<Type> SafeTypes (Assembly asm)
 		{
@@ -77,7 +89,7 @@ namespace Dalvik {
 			var mine = typeof (Vm).Assembly;
 			NoteAssembly (mine);
 			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
-				if (!seen.Contains (a) && a.GetReferencedAssemblies ().Any (r => r.Name == mine.GetName ().Name))
+				if (!seen.Contains (a) && BuiltOnMonoAndroid (a))
 					NoteAssembly (a);
 		}
 
@@ -244,17 +256,44 @@ namespace Dalvik {
 			return o;
 		}
 
-		/// <summary>Runs the Java constructor "&lt;init&gt;.(sig)" found up the object's class chain.</summary>
+		/// <summary>
+		/// Runs the Java constructor "&lt;init&gt;.(sig)" found up the object's class chain; the class of a
+		/// managed subclass then activates its managed peer, unless the managed side is making this object.
+		/// </summary>
 		public static void Construct (JavaObject self, string signature, object [] args)
 		{
 			var member = "<init>." + signature;
-			for (var c = self.Class; c != null; c = c.Super)
+			var found = false;
+			for (var c = self.Class; c != null && !found; c = c.Super)
 				if (c.JavaMethod (member) is MethodInfo m) {
 					InvokeJava (m, self, args);
-					return;
+					found = true;
 				}
-			if (signature != "()V")
+			if (!found && signature != "()V")
 				throw new MissingMethodException ($"java.lang.NoSuchMethodError: no constructor {member} in class {self.Class.Name}");
+			if (self.Class.Generated && self.Peer == null)
+				Java.Lang.Object.Activate (self, self.Class.ManagedType, signature, args);
+		}
+
+		/// <summary>The JNI signature of the Java constructor that a device's build generates for a managed constructor.</summary>
+		internal static string Signature (ConstructorInfo ctor) => "(" + string.Concat (ctor.GetParameters ().Select (p => JniType (p.ParameterType))) + ")V";
+
+		static string JniType (Type t)
+		{
+			switch (Type.GetTypeCode (t)) {
+			case TypeCode.Boolean: return "Z";
+			case TypeCode.SByte: return "B";
+			case TypeCode.Char: return "C";
+			case TypeCode.Int16: return "S";
+			case TypeCode.Int32: return "I";
+			case TypeCode.Int64: return "J";
+			case TypeCode.Single: return "F";
+			case TypeCode.Double: return "D";
+			case TypeCode.String: return "Ljava/lang/String;";
+			}
+			if (t.IsArray)
+				return "[" + JniType (t.GetElementType ());
+			return "L" + (typeof (IJavaObject).IsAssignableFrom (t) && !t.IsInterface ? ClassOfManaged (t).Name : RegisteredName (t) ?? "java/lang/Object") + ";";
 		}
 
 		/// <summary>Calls an instance method: virtually from the object's own class (managed overrides first), or from the given class.</summary>

@@ -2,6 +2,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Dalvik;
 using Java.Interop;
@@ -16,6 +17,8 @@ namespace Java.Lang {
 		/// <summary>Creates the Java object of this managed type (a generated class for a managed subclass) and runs its ()V constructor.</summary>
 		public Object ()
 		{
+			if (handle != IntPtr.Zero)
+				return;
 			var java = Vm.Alloc (Vm.ClassOfManaged (GetType ()));
 			SetHandle (Vm.NewRef (java), JniHandleOwnership.TransferLocalRef);
 			Vm.Construct (java, "()V", new object [0]);
@@ -80,15 +83,31 @@ namespace Java.Lang {
 		static Type WrapperType (JavaClass c, Type wanted)
 		{
 			for (; c != null; c = c.Super) {
-				// A managed subclass made on the Java side is activated through its (IntPtr, JniHandleOwnership) constructor, as on a device.
-				var t = c.Generated ? (Activatable (c.ManagedType) ? c.ManagedType : null) : c.ManagedType ?? Vm.BoundType (c.Name);
+				// A managed subclass's object without a live peer takes its own (IntPtr, JniHandleOwnership) constructor, never its base's invoker.
+				var t = c.ManagedType ?? Vm.BoundType (c.Name);
 				if (t != null && wanted.IsAssignableFrom (t) && t != typeof (Object))
-					return Invoker (t);
+					return c.Generated ? t : Invoker (t);
 			}
 			return wanted.IsAssignableFrom (typeof (Object)) ? typeof (Object) : Invoker (wanted);
 		}
 
-		static bool Activatable (Type t) => !t.IsAbstract && t.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null) != null;
+		/// <summary>
+		/// What the Java constructor of a managed subclass's class does on a device: the managed
+		/// constructor of the same signature runs, once, on a peer already tied to the new Java object.
+		/// </summary>
+		internal static void Activate (JavaObject java, Type type, string signature, object [] args)
+		{
+			var ctor = type.GetConstructors (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).FirstOrDefault (c => Vm.Signature (c) == signature && c.GetParameters ().FirstOrDefault ()?.ParameterType != typeof (IntPtr))
+				?? throw new MissingMethodException ($"No constructor of {type.FullName} matches the Java constructor {signature}");
+			var peer = (Object) RuntimeHelpers.GetUninitializedObject (type);
+			peer.SetHandle (Vm.NewRef (java), JniHandleOwnership.TransferLocalRef);
+			try {
+				ctor.Invoke (peer, ctor.GetParameters ().Select ((p, i) => JavaConvert.FromJava (args [i], p.ParameterType)).ToArray ());
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
+		}
 
 		static Type Invoker (Type t)
 		{

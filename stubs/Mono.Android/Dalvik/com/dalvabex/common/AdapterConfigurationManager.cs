@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Android.Runtime;
 
 namespace Dalvik.com.dalvabex.common {
 
@@ -34,13 +33,11 @@ namespace Dalvik.com.dalvabex.common {
 				Call ("onAdapterConfigurationsInitialized.(Ljava/util/Map;)V", new java.util.HashMap ());
 		}
 
-		/// <summary>Class.forName(name).newInstance(): a managed class is made through its managed constructor.</summary>
+		/// <summary>Class.forName(name).newInstance().</summary>
 		static JavaObject NewInstance (string name)
 		{
 			JavaClass c;
 			try { c = Vm.FindClass (name.Replace ('.', '/')); } catch (TypeLoadException) { return null; }
-			if (c.Generated)
-				return (JavaObject) Vm.Value (((IJavaObject) Activator.CreateInstance (c.ManagedType)).Handle);
 			var o = Vm.Alloc (c);
 			Vm.Construct (o, "()V", new object [0]);
 			return o;

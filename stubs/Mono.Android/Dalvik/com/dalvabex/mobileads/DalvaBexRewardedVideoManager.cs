@@ -22,7 +22,8 @@ namespace Dalvik.com.dalvabex.mobileads {
 			public JavaObject Selected;
 		}
 
-		static Unit Of (string adUnitId) => units.TryGetValue (adUnitId, out var u) ? u : units [adUnitId] = new Unit ();
+		/// <summary>The state of an ad unit; a null ad unit is an unknown one, whose state is kept nowhere.</summary>
+		static Unit Of (string adUnitId) => adUnitId == null ? new Unit () : units.TryGetValue (adUnitId, out var u) ? u : units [adUnitId] = new Unit ();
 
 		static void Tell (string member, params object [] args) => listener?.Call (member, args);
 
@@ -82,7 +83,7 @@ namespace Dalvik.com.dalvabex.mobileads {
 
 		[Java ("getInstanceMediationSettings.(Ljava/lang/Class;Ljava/lang/String;)Lcom/dalvabex/common/MediationSettings;")]
 		static JavaObject GetInstanceMediationSettings (JavaClass clazz, string adUnitId) =>
-			units.TryGetValue (adUnitId, out var u) ? Find (u.Settings, clazz) : null;
+			adUnitId != null && units.TryGetValue (adUnitId, out var u) ? Find (u.Settings, clazz) : null;
 
 		static JavaObject Find (object [] settings, JavaClass clazz) =>
 			settings.OfType<JavaObject> ().FirstOrDefault (s => s.Class.IsAssignableTo (clazz));
