@@ -8,7 +8,6 @@ namespace Android.OS {
 	[Flags]
 	public enum ParcelableWriteFlags {
 		None = 0,
-		ReturnValue = 1,
 	}
 
 	[Register ("android/os/Parcelable", "", "")]

@@ -17,12 +17,6 @@ namespace Dalvik {
 		public string Name { get; }
 		public int Ordinal { get; }
 
-		[Java ("name.()Ljava/lang/String;")]
-		string GetName () => Name;
-
-		[Java ("ordinal.()I")]
-		int GetOrdinal () => Ordinal;
-
 		[Java ("toString.()Ljava/lang/String;")]
 		public override string ToString () => Name;
 

@@ -76,7 +76,6 @@ namespace Dalvik {
 		/// <summary>The bound managed type, or the managed subclass or implementor this class was generated for.</summary>
 		public Type ManagedType { get; internal set; }
 		public bool Generated { get; internal set; }
-		public bool IsInterface { get; internal set; }
 		internal Dictionary<string, Delegate> Natives { get; } = new Dictionary<string, Delegate> ();
 
 		/// <summary>The C# type whose objects stand for this class's objects: its own, or the nearest super's.</summary>

@@ -143,7 +143,7 @@ namespace Dalvik {
 					superName = RegisteredName (managed.BaseType);
 				super = FindClass (superName ?? "java/lang/Object");
 			}
-			c = new JavaClass (name, super, cs) { ManagedType = managed, IsInterface = managed?.IsInterface ?? false };
+			c = new JavaClass (name, super, cs) { ManagedType = managed };
 			classes [name] = c;
 			if (managed != null)
 				foreach (var i in managed.GetInterfaces ())
@@ -282,13 +282,8 @@ namespace Dalvik {
 		{
 			switch (Type.GetTypeCode (t)) {
 			case TypeCode.Boolean: return "Z";
-			case TypeCode.SByte: return "B";
-			case TypeCode.Char: return "C";
-			case TypeCode.Int16: return "S";
 			case TypeCode.Int32: return "I";
 			case TypeCode.Int64: return "J";
-			case TypeCode.Single: return "F";
-			case TypeCode.Double: return "D";
 			case TypeCode.String: return "Ljava/lang/String;";
 			}
 			if (t.IsArray)
@@ -308,8 +303,8 @@ namespace Dalvik {
 				if (c.JavaMethod (member) is MethodInfo m)
 					return InvokeJava (m, self, args);
 			}
-			if (Builtin (self, member, args, out var r))
-				return r;
+			if (member == "toString.()Ljava/lang/String;")
+				return self.ToString ();
 			throw new MissingMethodException ($"java.lang.NoSuchMethodError: {start.Name}.{member}");
 		}
 
@@ -336,17 +331,6 @@ namespace Dalvik {
 			case Array a: return FindClass ("[" + (a.GetType ().GetElementType ().IsPrimitive ? a.GetType ().GetElementType ().Name : "Ljava/lang/Object;"));
 			default: throw new ArgumentException ("not a Java value: " + value);
 			}
-		}
-
-		static bool Builtin (object self, string member, object [] args, out object result)
-		{
-			switch (member) {
-			case "toString.()Ljava/lang/String;": result = self.ToString (); return true;
-			case "hashCode.()I": result = self.GetHashCode (); return true;
-			case "equals.(Ljava/lang/Object;)Z": result = Equals (self, args [0]); return true;
-			}
-			result = null;
-			return false;
 		}
 
 		static object InvokeJava (MethodInfo m, object self, object [] args)
@@ -480,13 +464,8 @@ namespace Dalvik {
 		{
 			switch (type [0]) {
 			case 'Z': return (raw & 0xff) != 0;
-			case 'B': return (sbyte) raw;
-			case 'C': return (char) raw;
-			case 'S': return (short) raw;
 			case 'I': return (int) raw;
 			case 'J': return raw;
-			case 'F': return BitConverter.Int32BitsToSingle ((int) raw);
-			case 'D': return BitConverter.Int64BitsToDouble (raw);
 			default: return Value (new IntPtr (raw));
 			}
 		}

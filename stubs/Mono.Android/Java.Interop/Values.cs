@@ -8,14 +8,11 @@ namespace Java.Interop {
 	public enum JniObjectReferenceType {
 		Invalid,
 		Local,
-		Global,
-		WeakGlobal,
 	}
 
 	public struct JniObjectReference {
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local) { Handle = handle; }
 		public IntPtr Handle { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	/// <summary>One JNI argument: a primitive or an object handle in eight bytes.</summary>

@@ -1,30 +1,14 @@
-// Stand-in for java.util.Iterator: the bound interface and its invoker.
-using System;
+// Stand-in for java.util.Iterator: the bound interface.
 using Android.Runtime;
 using Java.Interop;
 
 namespace Java.Util {
 
-	[Register ("java/util/Iterator", "", "Java.Util.IIteratorInvoker")]
+	[Register ("java/util/Iterator", "", "")]
 	public interface IIterator : IJavaObject, IJavaPeerable {
-		bool HasNext { [Register ("hasNext", "()Z", "GetHasNextHandler:Java.Util.IIteratorInvoker, Mono.Android")] get; }
+		bool HasNext { [Register ("hasNext", "()Z", "")] get; }
 
-		[Register ("next", "()Ljava/lang/Object;", "GetNextHandler:Java.Util.IIteratorInvoker, Mono.Android")]
+		[Register ("next", "()Ljava/lang/Object;", "")]
 		Java.Lang.Object Next ();
-	}
-
-	[Register ("java/util/Iterator", DoNotGenerateAcw = true)]
-	internal sealed class IIteratorInvoker : Java.Lang.Object, IIterator {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Iterator", typeof (IIteratorInvoker));
-
-		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
-		public unsafe bool HasNext => _members.InstanceMethods.InvokeAbstractBooleanMethod ("hasNext.()Z", this, null);
-
-		public unsafe Java.Lang.Object Next () =>
-			GetObject<Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("next.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }

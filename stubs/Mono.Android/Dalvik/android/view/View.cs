@@ -3,11 +3,10 @@ namespace Dalvik.android.view {
 
 	[JavaClass ("android/view/View")]
 	public class View : JavaObject {
-		JavaObject context;
 		public int Left, Top, Right, Bottom;
 
 		[Java ("<init>.(Landroid/content/Context;)V")]
-		void Init (JavaObject context) => this.context = context;
+		void Init (JavaObject context) {}
 
 		/// <summary>Places the view at the given frame, in the coordinates of its window.</summary>
 		[Java ("layout.(IIII)V")]

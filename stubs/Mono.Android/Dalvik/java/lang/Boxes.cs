@@ -30,9 +30,6 @@ namespace Dalvik.java.lang {
 		[Java ("<init>.(J)V")]
 		void Init (long value) => Value = value;
 
-		[Java ("longValue.()J")]
-		long LongValue () => Value;
-
 		public override bool Equals (object o) => o is Long l && l.Value == Value;
 		public override int GetHashCode () => Value.GetHashCode ();
 		public override string ToString () => Value.ToString ();

@@ -13,7 +13,7 @@ namespace Dalvik.com.dalvabex.common {
 	/// </summary>
 	[JavaClass ("com/dalvabex/common/AdapterConfigurationManager")]
 	public class AdapterConfigurationManager : JavaObject {
-		JavaObject listener, context;
+		JavaObject listener;
 		java.util.HashMap networkConfigurations, requestOptions;
 		readonly Dictionary<object, object> made = new Dictionary<object, object> ();
 		readonly Dictionary<string, string> results = new Dictionary<string, string> ();
@@ -25,7 +25,7 @@ namespace Dalvik.com.dalvabex.common {
 		[Java ("initialize.(Landroid/content/Context;Ljava/util/Set;Ljava/util/Map;Ljava/util/Map;)V")]
 		void Initialize (JavaObject context, java.util.HashSet classes, java.util.HashMap networkConfigurations, java.util.HashMap requestOptions)
 		{
-			(this.context, this.networkConfigurations, this.requestOptions) = (context, networkConfigurations, requestOptions);
+			(this.networkConfigurations, this.requestOptions) = (networkConfigurations, requestOptions);
 			foreach (string name in classes?.Items ?? new HashSet<object> ())
 				if (NewInstance (name) is JavaObject configuration)
 					made [name] = configuration;

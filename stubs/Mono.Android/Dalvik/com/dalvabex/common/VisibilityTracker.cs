@@ -16,11 +16,11 @@ namespace Dalvik.com.dalvabex.common {
 
 		readonly List<Entry> entries = new List<Entry> ();
 		readonly VisibilityChecker checker = new VisibilityChecker ();
-		JavaObject context, listener;
+		JavaObject listener;
 		bool destroyed;
 
 		[Java ("<init>.(Landroid/content/Context;)V")]
-		void Init (JavaObject context) => this.context = context;
+		void Init (JavaObject context) {}
 
 		[Java ("addView.(Landroid/view/View;Landroid/view/View;IILjava/lang/Integer;)V")]
 		void AddView (View root, View view, int minVisible, int maxInvisible, int? minPx)

@@ -9,10 +9,9 @@ namespace Dalvik.com.dalvabex.mobileads {
 	public class BaseAd : JavaObject {
 		[Java ("mLoadListener.Lcom/dalvabex/mobileads/AdLifecycleListener$LoadListener;")] JavaObject mLoadListener;
 		[Java ("mInteractionListener.Lcom/dalvabex/mobileads/AdLifecycleListener$InteractionListener;")] JavaObject mInteractionListener;
-		bool automaticImpressionAndClickTracking = true;
 
 		[Java ("getAdView.()Landroid/view/View;")] JavaObject GetAdView () => null; // no view unless the adapter makes one
-		[Java ("setAutomaticImpressionAndClickTracking.(Z)V")] void SetAutomaticImpressionAndClickTracking (bool on) => automaticImpressionAndClickTracking = on;
+		[Java ("setAutomaticImpressionAndClickTracking.(Z)V")] void SetAutomaticImpressionAndClickTracking (bool on) {} // the trackers are network calls; the stand-in fires none
 		[Java ("show.()V")] void Show () {} // the base adapter has nothing of its own to show
 		[Java ("trackMpxAndThirdPartyImpressions.()V")] void TrackMpxAndThirdPartyImpressions () {} // firing trackers is a network call; the stand-in sends none
 	}

@@ -63,9 +63,7 @@ namespace Dalvik.com.dalvabex.mobileads {
 
 	[JavaClass ("com/dalvabex/mobileads/VastExtensionXmlManager")]
 	public class VastExtensionXmlManager : JavaObject {
-		JavaObject extensionNode;
-
 		[Java ("<init>.(Lorg/w3c/dom/Node;)V")]
-		void Init (JavaObject extensionNode) => this.extensionNode = extensionNode;
+		void Init (JavaObject extensionNode) {}
 	}
 }

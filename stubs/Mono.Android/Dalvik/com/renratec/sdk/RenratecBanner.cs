@@ -8,10 +8,10 @@ namespace Dalvik.com.renratec.sdk {
 	[JavaClass ("com/renratec/sdk/RenratecBanner")]
 	public class RenratecBanner : JavaObject {
 		const string ShowErr = "(Ljava/lang/String;Lcom/renratec/sdk/Events/RenratecShowError;)V";
-		string location, bidResponse;
+		string location;
 		BannerSize size;
 		JavaObject listener, layoutParams, displayMetrics;
-		bool cached, detached, autoRefresh;
+		bool cached, detached;
 
 		[Java ("<init>.(Landroid/content/Context;)V")]
 		void Init (JavaObject context) => Init (context, null, null, null);
@@ -36,7 +36,7 @@ namespace Dalvik.com.renratec.sdk {
 		[Java ("getViewLayoutParams.()Landroid/view/ViewGroup$LayoutParams;")] JavaObject GetViewLayoutParams () => layoutParams;
 		[Java ("setViewLayoutParams.(Landroid/view/ViewGroup$LayoutParams;)V")] void SetViewLayoutParams (JavaObject p) => layoutParams = p;
 		[Java ("setListener.(Lcom/renratec/sdk/RenratecBannerListener;)V")] void SetListener (JavaObject l) => listener = l;
-		[Java ("setAutomaticallyRefreshesContent.(Z)V")] void SetAutomaticallyRefreshesContent (bool on) => autoRefresh = on;
+		[Java ("setAutomaticallyRefreshesContent.(Z)V")] void SetAutomaticallyRefreshesContent (bool on) {} // refreshing is the ad server's; none here
 		[Java ("isBelowLollipop.()Z")] bool IsBelowLollipop () => false; // the stand-in is no Android older than 5.0
 		[Java ("isCached.()Ljava/lang/Boolean;")] bool IsCached () => cached;
 		[Java ("detachBanner.()V")] void DetachBanner () => detached = true;
@@ -47,9 +47,8 @@ namespace Dalvik.com.renratec.sdk {
 		[Java ("cache.(Ljava/lang/String;)V")]
 		void Cache (string bidResponse)
 		{
-			this.bidResponse = bidResponse;
 			cached = true;
-			listener?.Call ("onAdCached.(Lcom/renratec/sdk/Events/RenratecCacheEvent;Lcom/renratec/sdk/Events/RenratecCacheError;)V", new RenratecCacheEvent { location = location }, null);
+			listener?.Call ("onAdCached.(Lcom/renratec/sdk/Events/RenratecCacheEvent;Lcom/renratec/sdk/Events/RenratecCacheError;)V", new RenratecCacheEvent (), null);
 			Call ("didCacheBanner.(Ljava/lang/String;Lcom/renratec/sdk/Events/RenratecCacheError;)V", location, null);
 		}
 

@@ -11,7 +11,7 @@ namespace Dalvik.androidx.media2.player.subtitle {
 		const string Listener = "(Landroidx/media2/player/subtitle/MediaTimeProvider$OnMediaTimeListener;)V";
 		readonly List<JavaObject> renderers = new List<JavaObject> ();
 		readonly List<SubtitleTrack> tracks = new List<SubtitleTrack> ();
-		JavaObject provider, listener, anchor, looper;
+		JavaObject provider, listener, anchor;
 		SubtitleTrack selected;
 		bool showing;
 
@@ -88,12 +88,12 @@ namespace Dalvik.androidx.media2.player.subtitle {
 
 		JavaObject Widget () => showing ? selected?.Widget : null;
 
-		/// <summary>The anchor is asked for its looper (kept) and shown the selected track's widget while showing.</summary>
+		/// <summary>The anchor is asked for its looper (there is one thread here) and shown the selected track's widget while showing.</summary>
 		[Java ("setAnchor.(Landroidx/media2/player/subtitle/SubtitleController$Anchor;)V")]
 		void SetAnchor (JavaObject anchor)
 		{
 			this.anchor = anchor;
-			looper = (JavaObject) anchor?.Call ("getSubtitleLooper.()Landroid/os/Looper;");
+			anchor?.Call ("getSubtitleLooper.()Landroid/os/Looper;");
 			anchor?.Call ("setSubtitleWidget.(Landroidx/media2/player/subtitle/SubtitleTrack$RenderingWidget;)V", Widget ());
 		}
 

@@ -25,14 +25,9 @@ namespace Dalvik.com.dalvabex.common.privacy {
 	[JavaClass ("com/dalvabex/common/privacy/SyncUrlGenerator")]
 	public class SyncUrlGenerator : BaseUrlGenerator {
 		const string Self = ")Lcom/dalvabex/common/privacy/SyncUrlGenerator;";
-		JavaObject context;
 
 		[Java ("<init>.(Landroid/content/Context;Ljava/lang/String;)V")]
-		void Init (JavaObject context, string currentConsentStatus)
-		{
-			this.context = context;
-			Add ("current_consent_status", currentConsentStatus);
-		}
+		void Init (JavaObject context, string currentConsentStatus) => Add ("current_consent_status", currentConsentStatus);
 
 		[Java ("generateUrlString.(Ljava/lang/String;)Ljava/lang/String;")]
 		string GenerateUrlString (string host) => Url (host, Constants.GDPR_SYNC_HANDLER);

@@ -9,15 +9,11 @@ namespace Dalvik.com.dalvabex.common.privacy {
 	/// </summary>
 	[JavaClass ("com/dalvabex/common/privacy/DalvaBexIdentifier")]
 	public class DalvaBexIdentifier : JavaObject {
-		JavaObject context, listener;
+		JavaObject listener;
 		AdvertisingId info;
 
 		[Java ("<init>.(Landroid/content/Context;)V")]
-		void Init (JavaObject context)
-		{
-			this.context = context;
-			info = new AdvertisingId (Guid.NewGuid ().ToString (), false);
-		}
+		void Init (JavaObject context) => info = new AdvertisingId (Guid.NewGuid ().ToString (), false);
 
 		[Java ("getAdvertisingInfo.()Lcom/dalvabex/common/privacy/AdvertisingId;")]
 		AdvertisingId GetAdvertisingInfo () => info;

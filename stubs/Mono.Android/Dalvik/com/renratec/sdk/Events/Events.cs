@@ -1,15 +1,15 @@
 // Stand-in for the Java side of com.renratec.sdk.Events (the SDK's own classes are not rebuilt): plain events and errors.
 namespace Dalvik.com.renratec.sdk.Events {
 
-	/// <summary>Each event carries the location it is about.</summary>
+	/// <summary>The show event carries the location it is about.</summary>
 	[JavaClass ("com/renratec/sdk/Events/RenratecShowEvent")]
 	public class RenratecShowEvent : JavaObject { [Java ("location.Ljava/lang/String;")] public string location; }
 
 	[JavaClass ("com/renratec/sdk/Events/RenratecCacheEvent")]
-	public class RenratecCacheEvent : JavaObject { [Java ("location.Ljava/lang/String;")] public string location; }
+	public class RenratecCacheEvent : JavaObject {}
 
 	[JavaClass ("com/renratec/sdk/Events/RenratecClickEvent")]
-	public class RenratecClickEvent : JavaObject { [Java ("location.Ljava/lang/String;")] public string location; }
+	public class RenratecClickEvent : JavaObject {}
 
 	[JavaClass ("com/renratec/sdk/Events/RenratecError")] public class RenratecError : JavaObject {}
 	[JavaClass ("com/renratec/sdk/Events/RenratecCacheError")] public class RenratecCacheError : RenratecError {}
