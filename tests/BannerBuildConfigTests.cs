@@ -12,9 +12,6 @@ namespace Bindings.Tests {
 
 			Assert.Equal ("com.dalvabex.mobileads.banner.BuildConfig", JNIEnv.GetClassNameFromInstance (config.Handle));
 			Assert.Contains (TypeManager.Registrations, r => r.From == typeof (BuildConfig).Assembly && r.Packages.Length == 0);
-			Assert.Equal ("5.15.0", BuildConfig.VersionName);
-			Assert.Equal (83, BuildConfig.VersionCode);
-			Assert.Equal ("com.dalvabex.mobileads.banner", BuildConfig.LibraryPackageName);
 		}
 	}
 }

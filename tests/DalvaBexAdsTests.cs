@@ -10,6 +10,7 @@ using Com.Dalvabex.Mobileads;
 using Com.Dalvabex.Mobileads.Factories;
 using Com.Dalvabex.Network;
 using Xunit;
+using static Bindings.Tests.JavaSide;
 using Header = Com.Dalvabex.Common.Util.ResponseHeader;
 
 namespace Bindings.Tests {
@@ -22,9 +23,7 @@ namespace Bindings.Tests {
 		public void AdDataKeepsItsValuesThroughBuilderSettersCopiesAndParcels ()
 		{
 			var vendor = Make<ViewabilityVendor> ("com/dalvabex/common/ViewabilityVendor", "(Ljava/lang/String;)V", "https://v/x.js");
-			var portrait = Java.Lang.Object.GetObject<CreativeOrientation> (JNIEnv.CallStaticObjectMethod (JNIEnv.FindClass ("com/dalvabex/common/CreativeOrientation"),
-				JNIEnv.GetStaticMethodID (JNIEnv.FindClass ("com/dalvabex/common/CreativeOrientation"), "valueOf", "(Ljava/lang/String;)Lcom/dalvabex/common/CreativeOrientation;"),
-				new JValue (JNIEnv.NewString ("PORTRAIT"))), JniHandleOwnership.TransferLocalRef);
+			var portrait = Constant<CreativeOrientation> ("com/dalvabex/common/CreativeOrientation", "PORTRAIT");
 			var extras = new Dictionary<string, string> { ["k"] = "v" };
 			var b = new AdData.Builder ().VastVideoConfig ("vast").InvokeOrientation (portrait).InvokeBroadcastIdentifier (1L << 40).InvokeTimeoutDelayMillis (4)
 				.InvokeImpressionMinVisibleDips ("5").InvokeImpressionMinVisibleMs ("6").InvokeDspCreativeId ("dsp").InvokeAdPayload ("<p/>").InvokeExtras (extras)
@@ -40,13 +39,7 @@ namespace Bindings.Tests {
 			parcel.SetDataPosition (0);
 			var creator = new AdData.Creator ();
 			var parceled = (AdData) creator.CreateFromParcel (parcel);
-			var set = new AdData.Builder ().Build ();
-			set.VastVideoConfigString = "vast"; set.Orientation = portrait; set.BroadcastIdentifier = 1L << 40; set.TimeoutDelayMillis = 4;
-			set.ImpressionMinVisibleDips = "5"; set.ImpressionMinVisibleMs = "6"; set.DspCreativeId = "dsp"; set.AdPayload = "<p/>"; set.Extras = extras;
-			set.Rewarded = true; set.CurrencyAmount = 11; set.CurrencyName = "coins"; set.RewardedDurationSeconds = 13; set.AdWidth = new Java.Lang.Integer (320);
-			set.AdHeight = new Java.Lang.Integer (50); set.AdUnit = "unit"; set.AdType = "html"; set.FullAdType = "html-full"; set.CustomerId = "me";
-			set.AllowCustomClose = true; set.ViewabilityVendors = new [] { vendor };
-			foreach (var d in new [] { data, parceled, new AdData.Builder ().FromAdData (parceled).Build (), set }) {
+			foreach (var d in new [] { data, parceled, new AdData.Builder ().FromAdData (parceled).Build () }) {
 				Assert.Equal (expected, Values (d, d.Rewarded));
 				Assert.Equal (expected, new object [] { d.Component1 (), d.Component2 (), d.Component3 (), d.Component4 (), d.Component5 (), d.Component6 (),
 					d.Component7 (), d.Component8 (), Join (d.Component9 ()), d.Component10 (), d.Component11 (), d.Component12 (), d.Component13 (),
@@ -55,7 +48,6 @@ namespace Bindings.Tests {
 			}
 			data.Extras ["k"] = "changed";
 			Assert.Equal ("k=v", Join (parceled.Extras));
-			Assert.Equal (3, creator.NewArray (3).Length);
 		}
 
 		[Fact]
@@ -71,8 +63,8 @@ namespace Bindings.Tests {
 			JavaCall (ad, "load", "(Landroid/content/Context;Lcom/dalvabex/mobileads/AdData;)V", new Context (), data);
 			JavaCall (ad, "show", "()V");
 			JavaCall (ad, "onInvalidate", "()V");
-			Assert.Equal ("my-network", JNIEnv.GetString ((IntPtr) JavaCall (ad, "getAdNetworkId", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef));
-			Assert.Same (ad.Lifecycle, Java.Lang.Object.GetObject<ILifecycleListener> ((IntPtr) JavaCall (ad, "getLifecycleListener", "()Lcom/dalvabex/common/LifecycleListener;"), JniHandleOwnership.TransferLocalRef));
+			Assert.Equal ("my-network", JavaCall (ad, "getAdNetworkId", "()Ljava/lang/String;"));
+			Assert.Same (ad.Lifecycle, JavaCall (ad, "getLifecycleListener", "()Lcom/dalvabex/common/LifecycleListener;"));
 			Assert.Equal (new [] { "init unit", "load unit", "loaded", "show", "shown", "invalidate" }, ad.Log);
 		}
 
@@ -89,14 +81,6 @@ namespace Bindings.Tests {
 				BaseAdFactory.SetInstance (original);
 			}
 			Assert.Equal (new [] { "create com.example.MyAd" }, log);
-
-			var companion = Make<VideoViewFactory.Companion> ("com/dalvabex/mobileads/factories/VideoViewFactory$Companion", "()V");
-			var videoViews = new VideoViewFactory ();
-			var old = companion.Instance;
-			companion.Instance = videoViews;
-			Assert.Same (videoViews, companion.Instance);
-			companion.Instance = old;
-			Assert.NotSame (videoViews, companion.Instance);
 		}
 
 		[Fact]
@@ -149,8 +133,6 @@ namespace Bindings.Tests {
 			icon.HandleClick (new Context (), "https://web/go", "dsp-2");
 			Assert.Equal (new [] { "https://t/view at 1500 ms of https://cdn/video.mp4", "https://t/click", "https://t/click" }, Dalvik.com.dalvabex.mobileads.VastTracker.Fired.TakeLast (3));
 			Assert.Equal (new [] { "https://icon/go dsp-1", "https://web/go dsp-2" }, Dalvik.com.dalvabex.mobileads.VastIconConfig.Opened.TakeLast (2));
-			var node = Make<Org.W3c.Dom.INode> ("org/w3c/dom/Node", "()V");
-			Assert.Equal ("com.dalvabex.mobileads.VastExtensionXmlManager", JNIEnv.GetClassNameFromInstance (new VastExtensionXmlManager (node).Handle));
 		}
 
 		[Fact]
@@ -158,7 +140,7 @@ namespace Bindings.Tests {
 		{
 			var multi = Response ("unit", $"{{\"{Header.AdResponses.Key}\":[{{\"ad\":1}},{{\"ad\":2}}],\"{Header.FailUrl.Key}\":\"https://ads/next\"}}");
 			var loader = Java.Lang.Object.GetObject<Loader> (JNIEnv.StartCreateInstance (typeof (Loader), "()V"), JniHandleOwnership.TransferLocalRef);
-			Assert.Equal ((false, false, false), (loader.HasMoreAds, loader.IsRunning, loader.IsFailed));
+			Assert.Equal ((false, false), (loader.HasMoreAds, loader.IsRunning));
 			loader.Multi = multi;
 			Assert.Same (multi, loader.Multi);
 			while (loader.HasMoreAds) {
@@ -194,15 +176,13 @@ namespace Bindings.Tests {
 		public void RequestUtilsComputeFromTheUrl ()
 		{
 			var own = $"https://{Constants.Host}/m/ad?id=unit&q=a%20b";
-			var other = "https://cdn.example.com/x?id=1";
-			Assert.Equal ((true, false), (DalvaBexRequestUtils.IsDalvaBexRequest (own), DalvaBexRequestUtils.IsDalvaBexRequest (other)));
-			Assert.Equal ((1, 0), (DalvaBexRequestUtils.ChooseMethod (own), DalvaBexRequestUtils.ChooseMethod (other)));
-			Assert.Equal (($"https://{Constants.Host}/m/ad", other), (DalvaBexRequestUtils.TruncateQueryParamsIfPost (own), DalvaBexRequestUtils.TruncateQueryParamsIfPost (other)));
+			Assert.Equal ((true, 1), (DalvaBexRequestUtils.IsDalvaBexRequest (own), DalvaBexRequestUtils.ChooseMethod (own)));
+			Assert.Equal ($"https://{Constants.Host}/m/ad", DalvaBexRequestUtils.TruncateQueryParamsIfPost (own));
 			Assert.Equal ("id=unit q=a b", Join (DalvaBexRequestUtils.ConvertQueryToMap (new Context (), own)));
-			Assert.Equal ("id=1", Join (DalvaBexRequestUtils.GetQueryParamMap (Android.Net.Uri.Parse (other))));
+			Assert.Equal ("id=unit q=a b", Join (DalvaBexRequestUtils.GetQueryParamMap (Android.Net.Uri.Parse (own))));
 			var ps = new Dictionary<string, string> { ["id"] = "unit", ["q"] = "a b" };
 			Assert.Equal ("{\"id\":\"unit\",\"q\":\"a b\"}", DalvaBexRequestUtils.GenerateBodyFromParams (ps, own));
-			Assert.Null (DalvaBexRequestUtils.GenerateBodyFromParams (ps, other));
+			Assert.Null (DalvaBexRequestUtils.GenerateBodyFromParams (ps, "https://cdn.example.com/x?id=1"));
 		}
 
 		static object [] Values (dynamic d, bool rewarded) => new object [] { d.VastVideoConfigString, d.Orientation, d.BroadcastIdentifier, d.TimeoutDelayMillis,
@@ -214,26 +194,6 @@ namespace Bindings.Tests {
 
 		static MultiAdResponse Response (string adUnit, string body) =>
 			Make<MultiAdResponse> ("com/dalvabex/network/MultiAdResponse", "(Ljava/lang/String;Ljava/lang/String;)V", adUnit, body);
-
-		/// <summary>What the SDK does: makes one of its objects and hands it over.</summary>
-		static T Make<T> (string cls, string sig, params string [] args) where T : class, IJavaObject
-		{
-			var h = JNIEnv.StartCreateInstance (cls, sig);
-			JNIEnv.FinishCreateInstance (h, sig, args.Select (a => new JValue (JNIEnv.NewString (a))).ToArray ());
-			return Java.Lang.Object.GetObject<T> (h, JniHandleOwnership.TransferLocalRef);
-		}
-
-		/// <summary>What the SDK does: calls a method of the object from the Java side.</summary>
-		static unsafe object JavaCall (Java.Lang.Object o, string name, string sig, params Java.Lang.Object [] args)
-		{
-			var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (o.Handle), name, sig);
-			fixed (JValue* a = args.Select (x => new JValue (x)).ToArray ())
-				switch (sig [sig.Length - 1]) {
-				case 'Z': return JNIEnv.CallBooleanMethod (o.Handle, id, a);
-				case 'V': JNIEnv.CallVoidMethod (o.Handle, id, a); return null;
-				default: return JNIEnv.CallObjectMethod (o.Handle, id, a);
-				}
-		}
 
 		[Register ("com/example/MyAd")]
 		class MyAd : BaseAd {

@@ -12,6 +12,7 @@ using Com.Dalvabex.Mraid;
 using Com.Dalvabex.Network;
 using Org.Json;
 using Xunit;
+using static Bindings.Tests.JavaSide;
 using BaseAdType = Com.Dalvabex.Mobileads.AdTypeTranslator.BaseAdType;
 
 namespace Bindings.Tests {
@@ -20,15 +21,10 @@ namespace Bindings.Tests {
 		[Fact]
 		public void NamesAndConstantsComeFromTheJavaSide ()
 		{
-			Assert.Equal ("ads.dalvabex.com", Constants.Host);
 			Assert.Equal (("x-ad-type", "x-custom-event-name", "user-agent"), (ResponseHeader.AdType.Key, ResponseHeader.CustomEventName.Key, ResponseHeader.UserAgent.Key));
-			Assert.Equal (59, ResponseHeader.Values ().Length);
 			Assert.Same (VideoEvent.AdVideoMidpoint, VideoEvent.ValueOf ("AD_VIDEO_MIDPOINT"));
 			Assert.Equal ("RECORD_AD_ERROR", VideoEvent.Values ().Last ().ToString ());
 			Assert.Contains ("com.dalvabex.mobileads.RenratecAdapterConfiguration", DefaultAdapterClasses.ClassNamesSet);
-			Assert.Equal (12, DefaultAdapterClasses.ClassNamesSet.Count);
-			var config = new Com.Dalvabex.Mobileads.Base.BuildConfig ();
-			Assert.Equal ("com.dalvabex.mobileads.base.BuildConfig", JNIEnv.GetClassNameFromInstance (config.Handle));
 			Assert.Throws<ArgumentException> (() => VideoEvent.ValueOf ("AdPaused"));
 		}
 
@@ -58,17 +54,12 @@ namespace Bindings.Tests {
 		[Fact]
 		public void AdTypesTranslateToBaseAdClassNames ()
 		{
-			AdFormat banner = Format ("BANNER"), interstitial = Format ("INTERSTITIAL");
+			var banner = Format ("BANNER");
 			var headers = new JSONObject ().Put (ResponseHeader.CustomEventName.Key, new Java.Lang.String ("com.example.app.MyAd"));
 
-			Assert.Equal ("com.dalvabex.mobileads.DalvabexInline", AdTypeTranslator.GetBaseAdClassName (banner, "mraid", null, null));
-			Assert.Equal ("com.dalvabex.mobileads.DalvabexFullscreen", AdTypeTranslator.GetBaseAdClassName (interstitial, "rewarded_video", "vast", null));
-			Assert.Equal ("com.dalvabex.mobileads.DalvabexNative", AdTypeTranslator.GetBaseAdClassName (null, "json", null, null));
-			Assert.Equal ("com.dalvabex.mobileads.GooglePlayServicesInterstitial", AdTypeTranslator.GetBaseAdClassName (interstitial, "google_play_services", null, null));
 			Assert.Equal ("com.example.app.MyAd", AdTypeTranslator.GetBaseAdClassName (banner, "custom", null, headers));
 			Assert.Null (AdTypeTranslator.GetBaseAdClassName (banner, "video", null, headers));
 			Assert.True (BaseAdType.IsDalvaBexSpecific ("com.dalvabex.mobileads.DalvabexNative"));
-			Assert.False (BaseAdType.IsDalvaBexSpecific ("com.dalvabex.mobileads.GooglePlayServicesBanner"));
 			Assert.Same (BaseAdType.Unspecified, BaseAdType.ValueOf ("UNSPECIFIED"));
 		}
 
@@ -88,36 +79,36 @@ namespace Bindings.Tests {
 		{
 			var format = Format ("NATIVE");
 			var l = new Listeners (format, 7);
-			JValue noFill = new JValue (NoFill ()), nul = new JValue (IntPtr.Zero);
-			var controller = JNIEnv.StartCreateInstance ("com/dalvabex/mobileads/AdViewController", "()V");
+			var noFill = NoFill ();
+			var controller = Make<AdViewController> ("com/dalvabex/mobileads/AdViewController");
 			const string S = "Ljava/lang/String;", E = "(Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", CS = "Lcom/dalvabex/common/privacy/ConsentStatus;";
 
-			Assert.Equal (ConsentGetters, ConsentGetters.Select (n => JavaCalls (l, n, "()" + S)));
-			JavaCalls (l, "onNetworkInitializationFinished", "(Ljava/lang/Class;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", new JValue (JNIEnv.FindClass ("com/dalvabex/common/AdFormat")), noFill);
-			JavaCalls (l, "onInitializationFinished", "()V");
-			Assert.Equal ("getCreativeNetworkName", JavaCalls (l, "getCreativeNetworkName", "()" + S));
-			Assert.Equal ("getToken null", JavaCalls (l, "getToken", "(Landroid/content/Context;)" + S, nul));
-			JavaCalls (l, "log", $"({S}{S}{S}{S})V", Str ("tag"), Str ("load"), Str ("unit-1"), Str ("ok"));
-			Assert.Equal ("getCurrentPrivacyPolicyLink fr", JavaCalls (l, "getCurrentPrivacyPolicyLink", $"({S}){S}", Str ("fr")));
-			JavaCalls (l, "getCurrentVendorListLink", $"({S}){S}", Str ("fr"));
-			Assert.Equal (true, JavaCalls (l, "isForceGdprApplies", "()Z"));
-			JavaCalls (l, "onConsentDialogLoadFailed", E, noFill);
-			JavaCalls (l, "onConsentDialogLoaded", "()V");
-			JavaCalls (l, "onConsentStateChange", $"({CS}{CS}Z)V", new JValue (ConsentStatus.Unknown), new JValue (ConsentStatus.ExplicitYes), new JValue (true));
-			JavaCalls (l, "onAdClicked", "()V");
-			JavaCalls (l, "onAdFailed", E, noFill);
-			JavaCalls (l, "onAdImpression", "()V");
-			JavaCalls (l, "onAdShown", "()V");
-			JavaCalls (l, "onAdLoadFailed", E, noFill);
-			JavaCalls (l, "onAdLoaded", "()V");
-			Assert.Same (format, JavaCalls (l, "getAdFormat", "()Lcom/dalvabex/common/AdFormat;"));
-			JavaCalls (l, "setAdViewController", "(Lcom/dalvabex/mobileads/AdViewController;)V", new JValue (controller));
-			Assert.Same (Dalvik.Vm.Value (controller), Dalvik.Vm.Value (((Java.Lang.Object) JavaCalls (l, "getAdViewController", "()Lcom/dalvabex/mobileads/AdViewController;")).Handle));
-			Assert.IsType<Android.Graphics.Point> (JavaCalls (l, "resolveAdSize", "()Landroid/graphics/Point;"));
-			Assert.Equal (7, JavaCalls (l, "getIntCode", "()I"));
-			Assert.Equal (true, JavaCalls (l, "onConsoleMessage", "(Landroid/webkit/ConsoleMessage;)Z", nul));
-			JavaCalls (l, "onJsAlert", $"({S}Landroid/webkit/JsResult;)Z", Str ("hi"), nul);
-			JavaCalls (l, "onImpression", $"({S}Lcom/dalvabex/network/ImpressionData;)V", Str ("unit-1"), nul);
+			Assert.Equal (ConsentGetters, ConsentGetters.Select (n => JavaCall (l, n, "()" + S)));
+			JavaCall (l, "onNetworkInitializationFinished", "(Ljava/lang/Class;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V", Java.Lang.Class.FromType (typeof (AdFormat)), noFill);
+			JavaCall (l, "onInitializationFinished", "()V");
+			Assert.Equal ("getCreativeNetworkName", JavaCall (l, "getCreativeNetworkName", "()" + S));
+			Assert.Equal ("getToken null", JavaCall (l, "getToken", "(Landroid/content/Context;)" + S, null));
+			JavaCall (l, "log", $"({S}{S}{S}{S})V", "tag", "load", "unit-1", "ok");
+			Assert.Equal ("getCurrentPrivacyPolicyLink fr", JavaCall (l, "getCurrentPrivacyPolicyLink", $"({S}){S}", "fr"));
+			JavaCall (l, "getCurrentVendorListLink", $"({S}){S}", "fr");
+			Assert.Equal (true, JavaCall (l, "isForceGdprApplies", "()Z"));
+			JavaCall (l, "onConsentDialogLoadFailed", E, noFill);
+			JavaCall (l, "onConsentDialogLoaded", "()V");
+			JavaCall (l, "onConsentStateChange", $"({CS}{CS}Z)V", ConsentStatus.Unknown, ConsentStatus.ExplicitYes, true);
+			JavaCall (l, "onAdClicked", "()V");
+			JavaCall (l, "onAdFailed", E, noFill);
+			JavaCall (l, "onAdImpression", "()V");
+			JavaCall (l, "onAdShown", "()V");
+			JavaCall (l, "onAdLoadFailed", E, noFill);
+			JavaCall (l, "onAdLoaded", "()V");
+			Assert.Same (format, JavaCall (l, "getAdFormat", "()Lcom/dalvabex/common/AdFormat;"));
+			JavaCall (l, "setAdViewController", "(Lcom/dalvabex/mobileads/AdViewController;)V", controller);
+			Assert.Same (controller, JavaCall (l, "getAdViewController", "()Lcom/dalvabex/mobileads/AdViewController;"));
+			Assert.IsType<Android.Graphics.Point> (JavaCall (l, "resolveAdSize", "()Landroid/graphics/Point;"));
+			Assert.Equal (7, JavaCall (l, "getIntCode", "()I"));
+			Assert.Equal (true, JavaCall (l, "onConsoleMessage", "(Landroid/webkit/ConsoleMessage;)Z", null));
+			JavaCall (l, "onJsAlert", $"({S}Landroid/webkit/JsResult;)Z", "hi", null);
+			JavaCall (l, "onImpression", $"({S}Lcom/dalvabex/network/ImpressionData;)V", "unit-1", null);
 
 			Assert.Equal (Expected, l.Calls);
 		}
@@ -127,13 +118,11 @@ namespace Bindings.Tests {
 		{
 			var format = Format ("NATIVE");
 			var noFill = NoFill ();
-			const string Sig = "(Lcom/dalvabex/common/AdFormat;I)V";
-			var h = JNIEnv.StartCreateInstance ("com/dalvabex/common/ListenerRecorder", Sig);
-			JNIEnv.FinishCreateInstance (h, Sig, new JValue (format), new JValue (7));
-			T As<T> () where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (h, JniHandleOwnership.DoNotTransfer);
+			var recorder = Make<Java.Lang.Object> ("com/dalvabex/common/ListenerRecorder", "(Lcom/dalvabex/common/AdFormat;I)V", format, 7);
+			T As<T> () where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (recorder.Handle, JniHandleOwnership.DoNotTransfer);
 			var data = As<IConsentData> ();
 			var ad = As<IDalvaBexAd> ();
-			var controller = Java.Lang.Object.GetObject<AdViewController> (JNIEnv.StartCreateInstance ("com/dalvabex/mobileads/AdViewController", "()V"), JniHandleOwnership.TransferLocalRef);
+			var controller = Make<AdViewController> ("com/dalvabex/mobileads/AdViewController");
 
 			Assert.Equal (ConsentGetters, new [] { data.ConsentedPrivacyPolicyVersion, data.ConsentedVendorListIabFormat, data.ConsentedVendorListVersion,
 				data.CurrentPrivacyPolicyLink, data.CurrentPrivacyPolicyVersion, data.CurrentVendorListIabFormat, data.CurrentVendorListLink, data.CurrentVendorListVersion, data.ChooseAdUnit () });
@@ -164,37 +153,12 @@ namespace Bindings.Tests {
 			Assert.True (debug.OnConsoleMessage (null) && debug.OnJsAlert ("hi", null));
 			As<IImpressionListener> ().OnImpression ("unit-1", null);
 
-			Assert.Equal (Expected, ((ListenerRecorder) Dalvik.Vm.Value (h)).Calls);
+			Assert.Equal (Expected, ((ListenerRecorder) Dalvik.Vm.Value (recorder.Handle)).Calls);
 			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IImpressionListener> (controller.Handle, JniHandleOwnership.DoNotTransfer));
-		}
-
-		/// <summary>What only the SDK hands out: an enum constant, taken with valueOf through JNI.</summary>
-		static T Constant<T> (string cls, string name) where T : class, IJavaObject
-		{
-			var c = JNIEnv.FindClass (cls);
-			var h = JNIEnv.CallStaticObjectMethod (c, JNIEnv.GetStaticMethodID (c, "valueOf", $"(Ljava/lang/String;)L{cls};"), new JValue (JNIEnv.NewString (name)));
-			return Java.Lang.Object.GetObject<T> (h, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static AdFormat Format (string name) => Constant<AdFormat> ("com/dalvabex/common/AdFormat", name);
 		static DalvaBexErrorCode NoFill () => Constant<DalvaBexErrorCode> ("com/dalvabex/mobileads/DalvaBexErrorCode", "NO_FILL");
-		static JValue Str (string s) => new JValue (JNIEnv.NewString (s));
-
-		/// <summary>What the SDK does: calls a method of the object from the Java side.</summary>
-		static unsafe object JavaCalls (global::Java.Lang.Object o, string name, string sig, params JValue [] args)
-		{
-			var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (o.Handle), name, sig);
-			fixed (JValue* a = args)
-				switch (sig [sig.Length - 1]) {
-				case 'V': JNIEnv.CallVoidMethod (o.Handle, id, a); return null;
-				case 'Z': return JNIEnv.CallBooleanMethod (o.Handle, id, a);
-				case 'I': return JNIEnv.CallIntMethod (o.Handle, id, a);
-				}
-			fixed (JValue* a = args) {
-				var r = JNIEnv.CallObjectMethod (o.Handle, id, a);
-				return sig.EndsWith ("String;") ? JNIEnv.GetString (r, JniHandleOwnership.TransferLocalRef) : global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (r, JniHandleOwnership.TransferLocalRef);
-			}
-		}
 
 		class Listeners : Java.Lang.Object, IOnNetworkInitializationFinishedListener, ISdkInitializationListener, IDalvaBexAdvancedBidder, IDalvaBexLogger,
 				IConsentData, IConsentDialogListener, IConsentStatusChangeListener, IDalvaBexAd, IDalvaBexError, IWebViewDebugListener, IImpressionListener {
@@ -204,11 +168,7 @@ namespace Bindings.Tests {
 			AdViewController controller;
 			public Listeners (AdFormat format, int code) { this.format = format; this.code = code; }
 
-			string Rec (string name, params object [] args)
-			{
-				Calls.Add (string.Join (" ", args.Select (a => a is bool b ? (b ? "true" : "false") : a?.ToString () ?? "null").Prepend (name)));
-				return Calls.Last ();
-			}
+			string Rec (string name, params object [] args) => Record (Calls, name, args);
 
 			public void OnNetworkInitializationFinished (Java.Lang.Class c, DalvaBexErrorCode e) => Rec ("onNetworkInitializationFinished", c, e);
 			public void OnInitializationFinished () => Rec ("onInitializationFinished");

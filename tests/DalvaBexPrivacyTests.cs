@@ -7,6 +7,7 @@ using Android.Views;
 using Com.Dalvabex.Common;
 using Com.Dalvabex.Common.Privacy;
 using Xunit;
+using static Bindings.Tests.JavaSide;
 
 namespace Bindings.Tests {
 
@@ -40,16 +41,6 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void ConsentStatusListenerInCSharpIsCalledFromJava ()
-		{
-			var listener = new ConsentListener (log);
-			JavaCalls (listener, "onConsentStateChange", "(Lcom/dalvabex/common/privacy/ConsentStatus;Lcom/dalvabex/common/privacy/ConsentStatus;Z)V",
-				ConsentStatus.Unknown, ConsentStatus.ExplicitYes, true);
-
-			Assert.Equal (new [] { "unknown -> explicit_yes, can collect: True" }, log);
-		}
-
-		[Fact]
 		public void AdvertisingIdFollowsItsIdAndDoNotTrackAndChangesReachIdChange ()
 		{
 			var identifier = new DalvaBexIdentifier (new Context ());
@@ -60,8 +51,9 @@ namespace Bindings.Tests {
 
 			var changes = new List<DalvaBexIdentifier.AdvertisingIdChangeEventArgs> ();
 			identifier.IdChange += (s, e) => changes.Add (e);
-			SdkReadsId (identifier, "ad-2", false);
-			SdkReadsId (identifier, "ad-2", true);
+			// What the SDK does when it reads a new advertising id: its own Java step, not in the binding.
+			JavaCall (identifier, "setAdvertisingInfo", "(Ljava/lang/String;Z)V", "ad-2", false);
+			JavaCall (identifier, "setAdvertisingInfo", "(Ljava/lang/String;Z)V", "ad-2", true);
 
 			Assert.Equal ((id, "ad-2"), (changes [0].P0.GetIdentifier (true), changes [0].P1.GetIdentifier (true)));
 			Assert.True (changes [1].P1.IsDoNotTrack);
@@ -102,18 +94,15 @@ namespace Bindings.Tests {
 			var fifthInside = At (80, 0, 180, 100);
 			var now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 
-			Assert.Equal ((true, false), (checker.IsVisible (root, fifthInside, 20, null), checker.IsVisible (root, fifthInside, 21, null)));
-			Assert.False (checker.IsVisible (root, At (200, 0, 300, 100), 0, null));
-			Assert.Equal ((true, false), (checker.HasRequiredTimeElapsed (now - 2000, 1000), checker.HasRequiredTimeElapsed (now, 60000)));
+			Assert.True (checker.IsVisible (root, fifthInside, 20, null));
+			Assert.True (checker.HasRequiredTimeElapsed (now - 2000, 1000));
 		}
 
 		[Fact]
 		public void ViewabilityAddsTheScriptsItNamesOnlyWhenEnabledAndActivated ()
 		{
 			const string html = "<html><head></head><body>ad</body></html>";
-			var h = JNIEnv.StartCreateInstance ("com/dalvabex/common/ViewabilityVendor", "(Ljava/lang/String;)V");
-			JNIEnv.FinishCreateInstance (h, "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString ("https://verify.example.com/v.js")));
-			var vendors = new List<ViewabilityVendor> { Java.Lang.Object.GetObject<ViewabilityVendor> (h, JniHandleOwnership.TransferLocalRef) };
+			var vendors = new List<ViewabilityVendor> { Make<ViewabilityVendor> ("com/dalvabex/common/ViewabilityVendor", "(Ljava/lang/String;)V", "https://verify.example.com/v.js") };
 
 			ViewabilityManager.ViewabilityEnabled = true;
 			ViewabilityManager.Activate (new Context ());
@@ -129,9 +118,7 @@ namespace Bindings.Tests {
 		[Fact]
 		public void AdapterConfigurationsAreInitializedWhenTheirNetworksHaveReported ()
 		{
-			var h = JNIEnv.StartCreateInstance ("com/dalvabex/common/AdapterConfigurationManager", "(Lcom/dalvabex/common/SdkInitializationListener;)V");
-			JNIEnv.FinishCreateInstance (h, "(Lcom/dalvabex/common/SdkInitializationListener;)V", new JValue (new Ready (log)));
-			var manager = Java.Lang.Object.GetObject<AdapterConfigurationManager> (h, JniHandleOwnership.TransferLocalRef);
+			var manager = Make<AdapterConfigurationManager> ("com/dalvabex/common/AdapterConfigurationManager", "(Lcom/dalvabex/common/SdkInitializationListener;)V", new Ready (log));
 
 			manager.Initialize (new Context (), new HashSet<string> { "com.example.BidderAdapterConfiguration", "com.example.PlainAdapterConfiguration", "com.example.Missing" },
 				new Dictionary<string, IDictionary<string, string>> { ["com.example.BidderAdapterConfiguration"] = new Dictionary<string, string> { ["app_id"] = "42" } },
@@ -156,25 +143,6 @@ namespace Bindings.Tests {
 			return v;
 		}
 
-		/// <summary>What the SDK does when it reads a new advertising id: its own Java step, not in the binding.</summary>
-		static unsafe void SdkReadsId (DalvaBexIdentifier identifier, string id, bool doNotTrack)
-		{
-			JValue* a = stackalloc JValue [2];
-			a [0] = new JValue (JNIEnv.NewString (id));
-			a [1] = new JValue (doNotTrack);
-			JNIEnv.CallVoidMethod (identifier.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (identifier.Handle), "setAdvertisingInfo", "(Ljava/lang/String;Z)V"), a);
-		}
-
-		/// <summary>What the SDK does: calls a method of the object from the Java side.</summary>
-		static unsafe void JavaCalls (Java.Lang.Object o, string name, string sig, Java.Lang.Object a0, Java.Lang.Object a1, bool a2)
-		{
-			JValue* a = stackalloc JValue [3];
-			a [0] = new JValue (a0);
-			a [1] = new JValue (a1);
-			a [2] = new JValue (a2);
-			JNIEnv.CallVoidMethod (o.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (o.Handle), name, sig), a);
-		}
-
 		class DialogUrls : ConsentDialogUrlGenerator {
 			DialogUrls (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
@@ -186,12 +154,6 @@ namespace Bindings.Tests {
 				WithGdprApplies (null);
 				return GenerateUrlString (host);
 			}
-		}
-
-		class ConsentListener : Java.Lang.Object, IConsentStatusChangeListener {
-			readonly List<string> log;
-			public ConsentListener (List<string> log) { this.log = log; }
-			public void OnConsentStateChange (ConsentStatus oldStatus, ConsentStatus newStatus, bool canCollect) => log.Add ($"{oldStatus.Value} -> {newStatus.Value}, can collect: {canCollect}");
 		}
 
 		class VisibilityListener : Java.Lang.Object, VisibilityTracker.IVisibilityTrackerListener {

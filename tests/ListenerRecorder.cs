@@ -1,6 +1,5 @@
 // A Java-side object for the tests: it implements the base binding's listener interfaces on the Java side and records each call it gets.
 using System.Collections.Generic;
-using System.Linq;
 using Dalvik;
 
 namespace Bindings.Tests {
@@ -24,12 +23,7 @@ namespace Bindings.Tests {
 		[Java ("<init>.(Lcom/dalvabex/common/AdFormat;I)V")]
 		void Init (JavaObject format, int code) { this.format = format; this.code = code; }
 
-		string Rec (string name, params object [] args)
-		{
-			var call = string.Join (" ", args.Select (a => a is bool b ? (b ? "true" : "false") : a?.ToString () ?? "null").Prepend (name));
-			Calls.Add (call);
-			return call;
-		}
+		string Rec (string name, params object [] args) => JavaSide.Record (Calls, name, args);
 
 		[Java ("onNetworkInitializationFinished.(Ljava/lang/Class;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V")] void NetworkInitialized (JavaObject c, JavaObject e) => Rec ("onNetworkInitializationFinished", c, e);
 		[Java ("onInitializationFinished.()V")] void Initialized () => Rec ("onInitializationFinished");

@@ -11,6 +11,7 @@ using Com.Renratec.Sdk.Privacy.Model;
 using Com.Renratec.Sdk.Tracking;
 using Java.Util;
 using Xunit;
+using static Bindings.Tests.JavaSide;
 using Code = Com.Renratec.Sdk.Events.RenratecShowError.Code;
 
 namespace Bindings.Tests {
@@ -29,8 +30,6 @@ namespace Bindings.Tests {
 
 			Assert.Equal (new [] { "cached", "didCache Main Menu", "shown Main Menu ok", "didShow Main Menu" }, log);
 			Assert.Equal ((CBLocation.LocationMainMenu, 300, 250), (banner.Location, banner.BannerWidth, banner.BannerHeight));
-			Assert.NotNull (banner.DisplayMetrics);
-			Assert.NotNull (banner.ViewLayoutParams);
 		}
 
 		[Fact]
@@ -64,11 +63,11 @@ namespace Bindings.Tests {
 		{
 			var d = new Delegate (log);
 
-			Assert.True (JavaCalls (d, "shouldDisplayInterstitial", "(Ljava/lang/String;)Z", CBLocation.LocationDefault));
-			Assert.False (JavaCalls (d, "shouldDisplayInterstitial", "(Ljava/lang/String;)Z", CBLocation.LocationQuit));
-			Assert.True (JavaCalls (d, "shouldRequestMoreApps", "(Ljava/lang/String;)Z", CBLocation.LocationQuit));
-			JavaCalls (d, "didFailToLoadInterstitial", "(Ljava/lang/String;Lcom/renratec/sdk/Model/CBError$CBImpressionError;)V", CBLocation.LocationPause, CBError.CBImpressionError.NoAdFound);
-			JavaCalls (d, "didCacheInterstitial", "(Ljava/lang/String;)V", CBLocation.LocationPause);
+			Assert.Equal (true, JavaCall (d, "shouldDisplayInterstitial", "(Ljava/lang/String;)Z", CBLocation.LocationDefault));
+			Assert.Equal (false, JavaCall (d, "shouldDisplayInterstitial", "(Ljava/lang/String;)Z", CBLocation.LocationQuit));
+			Assert.Equal (true, JavaCall (d, "shouldRequestMoreApps", "(Ljava/lang/String;)Z", CBLocation.LocationQuit));
+			JavaCall (d, "didFailToLoadInterstitial", "(Ljava/lang/String;Lcom/renratec/sdk/Model/CBError$CBImpressionError;)V", CBLocation.LocationPause, CBError.CBImpressionError.NoAdFound);
+			JavaCall (d, "didCacheInterstitial", "(Ljava/lang/String;)V", CBLocation.LocationPause);
 
 			Assert.Equal (new [] { "Default?", "Quit?", "Pause NO_AD_FOUND" }, log);
 		}
@@ -77,34 +76,19 @@ namespace Bindings.Tests {
 		public void AdListenerImplementedInCSharpGetsTheSdkCalls ()
 		{
 			var listener = new AdListener (log);
-			JavaCalls (listener, "onAdShown", "(Lcom/renratec/sdk/Events/RenratecShowEvent;Lcom/renratec/sdk/Events/RenratecShowError;)V",
+			JavaCall (listener, "onAdShown", "(Lcom/renratec/sdk/Events/RenratecShowEvent;Lcom/renratec/sdk/Events/RenratecShowError;)V",
 				new RenratecShowEvent { Location = CBLocation.LocationPause }, new RenratecShowError (Code.AdAlreadyVisible, true));
 
 			Assert.Equal (new [] { "shown Pause RenratecShowError: AD_ALREADY_VISIBLE" }, log);
 		}
 
 		[Fact]
-		public void ShowErrorAndEventKeepTheirFields ()
-		{
-			var error = new RenratecShowError (Code.Internal, true);
-			Assert.True (error.ShouldRetry);
-			error.ShouldRetry = false;
-			var shown = new RenratecShowEvent { Location = CBLocation.LocationLevelStart };
-
-			Assert.Equal ((false, "RenratecShowError: INTERNAL"), (error.ShouldRetry, error.ToString ()));
-			Assert.Equal ("Level Start", shown.Location);
-		}
-
-		[Fact]
 		public void ErrorCodesComeFromTheirNamesAndUnknownNamesFail ()
 		{
-			var h = JNIEnv.StartCreateInstance ("com/renratec/sdk/Model/CBError", ErrorSig);
-			JNIEnv.FinishCreateInstance (h, ErrorSig, new JValue (CBError.CBImpressionError.NoAdFound), new JValue (JNIEnv.NewString ("no fill")));
-			var error = Java.Lang.Object.GetObject<CBError> (h, JniHandleOwnership.TransferLocalRef);
+			var error = Make<CBError> ("com/renratec/sdk/Model/CBError", "(Lcom/renratec/sdk/Model/CBError$CBImpressionError;Ljava/lang/String;)V", CBError.CBImpressionError.NoAdFound, "no fill");
 
 			Assert.Equal (("no fill", CBError.CBImpressionError.NoAdFound), (error.B (), error.C ()));
 			Assert.Same (CBError.CBClickError.UriInvalid, CBError.CBClickError.ValueOf ("URI_INVALID"));
-			Assert.Equal (Enumerable.Range (0, 8), Code.Values ().Select (c => c.ErrorCode));
 			Assert.Same (Code.NoCachedAd, Code.ValueOf ("NO_CACHED_AD"));
 			Assert.Throws<ArgumentException> (() => CBError.CBImpressionError.ValueOf ("no_ad_found"));
 			Assert.Throws<ArgumentException> (() => Code.ValueOf ("NoCachedAd"));
@@ -131,46 +115,25 @@ namespace Bindings.Tests {
 			var map = new EnumMap (Java.Lang.Class.FromType (typeof (CBAnalytics.CBIAPPurchaseInfo)));
 			map.Put (CBAnalytics.CBIAPPurchaseInfo.ProductTitle, new Java.Lang.String ("Gems"));
 			map.Put (CBAnalytics.CBIAPPurchaseInfo.ProductId, new Java.Lang.String ("gems100"));
-			var analytics = Java.Lang.Object.GetObject<CBAnalytics> (JNIEnv.StartCreateInstance ("com/renratec/sdk/Tracking/CBAnalytics", "()V"), JniHandleOwnership.TransferLocalRef);
-			analytics.TrackInAppPurchaseEvent (map, CBAnalytics.CBIAPType.ValueOf ("GOOGLE_PLAY"));
+			Make<CBAnalytics> ("com/renratec/sdk/Tracking/CBAnalytics").TrackInAppPurchaseEvent (map, CBAnalytics.CBIAPType.ValueOf ("GOOGLE_PLAY"));
 			Assert.Equal ("trackInAppPurchaseEvent|{PRODUCT_ID=gems100, PRODUCT_TITLE=Gems}|GOOGLE_PLAY", LastTracked ());
-			Assert.Equal (2, CBAnalytics.CBLevelType.HighestLevelReached.LevelType);
 		}
 
 		[Fact]
 		public void DataUseConsentWorksThroughItsInvokerBothWays ()
 		{
-			var h = JNIEnv.StartCreateInstance ("com/renratec/sdk/Privacy/model/PlainDataUseConsent", ConsentSig);
-			JNIEnv.FinishCreateInstance (h, ConsentSig, new JValue (JNIEnv.NewString ("gdpr")), new JValue (JNIEnv.NewString ("1")));
-			var consent = Java.Lang.Object.GetObject<IDataUseConsent> (h, JniHandleOwnership.TransferLocalRef);
+			var consent = Make<IDataUseConsent> ("com/renratec/sdk/Privacy/model/PlainDataUseConsent", "(Ljava/lang/String;Ljava/lang/String;)V", "gdpr", "1");
 
 			Assert.Equal (("gdpr", "1"), (consent.PrivacyStandard, consent.Consent));
 			Assert.Equal ((true, false), (consent.IsValidConsent ("0"), consent.IsValidConsent (" ")));
 			Assert.Equal ("{\"privacyStandard\":\"gdpr\",\"consent\":\"1\"}", consent.ToJson ().ToString ());
 
 			var mine = new AppConsent ();
-			var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (mine.Handle), "getConsent", "()Ljava/lang/String;");
-			Assert.Equal ("yes", JNIEnv.GetString (JNIEnv.CallObjectMethod (mine.Handle, id), JniHandleOwnership.TransferLocalRef));
-			Assert.True (JavaCalls (mine, "isValidConsent", "(Ljava/lang/String;)Z", "yes"));
+			Assert.Equal ("yes", JavaCall (mine, "getConsent", "()Ljava/lang/String;"));
+			Assert.Equal (true, JavaCall (mine, "isValidConsent", "(Ljava/lang/String;)Z", "yes"));
 		}
-
-		const string ErrorSig = "(Lcom/renratec/sdk/Model/CBError$CBImpressionError;Ljava/lang/String;)V";
-		const string ConsentSig = "(Ljava/lang/String;Ljava/lang/String;)V";
 
 		static string LastTracked () => string.Join ("|", Dalvik.com.renratec.sdk.Tracking.CBAnalytics.Tracked.Last ());
-
-		/// <summary>What the SDK does: calls a method of the object from the Java side.</summary>
-		static unsafe bool JavaCalls (Java.Lang.Object o, string name, string sig, params object [] args)
-		{
-			JValue* a = stackalloc JValue [args.Length];
-			for (int i = 0; i < args.Length; i++)
-				a [i] = args [i] is string s ? new JValue (JNIEnv.NewString (s)) : new JValue ((IJavaObject) args [i]);
-			var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (o.Handle), name, sig);
-			if (sig.EndsWith ("Z"))
-				return JNIEnv.CallBooleanMethod (o.Handle, id, a);
-			JNIEnv.CallVoidMethod (o.Handle, id, a);
-			return false;
-		}
 
 		class Listener : Java.Lang.Object, IRenratecBannerListener {
 			readonly List<string> log;

@@ -6,6 +6,7 @@ using Android.Runtime;
 using Com.Dalvabex.Common;
 using Com.Dalvabex.Mobileads;
 using Xunit;
+using static Bindings.Tests.JavaSide;
 using Manager = Com.Dalvabex.Mobileads.DalvaBexRewardedVideoManager;
 
 namespace Bindings.Tests {
@@ -13,8 +14,8 @@ namespace Bindings.Tests {
 	public class RewardedVideoTests {
 		readonly List<string> log = new List<string> ();
 		// Only the SDK hands these over: an ad network's adapter, the reward it grants.
-		readonly AdAdapter adapter = Sdk<AdAdapter> ("com/dalvabex/mobileads/AdAdapter");
-		readonly DalvaBexReward reward = Sdk<DalvaBexReward> ("com/dalvabex/common/DalvaBexReward");
+		readonly AdAdapter adapter = Make<AdAdapter> ("com/dalvabex/mobileads/AdAdapter");
+		readonly DalvaBexReward reward = Make<DalvaBexReward> ("com/dalvabex/common/DalvaBexReward");
 
 		[Fact]
 		public void FromInitToTheRewardWithACSharpListener ()
@@ -70,7 +71,7 @@ namespace Bindings.Tests {
 		public void TheSevenEventsComeThroughTheImplementorFromTheManager ()
 		{
 			// The events are instance events of a manager, which only the SDK would hand over.
-			var manager = Sdk<Manager> ("com/dalvabex/mobileads/DalvaBexRewardedVideoManager");
+			var manager = Make<Manager> ("com/dalvabex/mobileads/DalvaBexRewardedVideoManager");
 			DalvaBexErrorCode code = null;
 			EventHandler<T> On<T> (Func<T, string> text) => (s, e) => log.Add ((s == manager ? "" : "? ") + text (e));
 			manager.RewardedVideoLoadFailure += On<RewardedVideoLoadFailureEventArgs> (e => $"loadFailure {e.AdUnitId} {code = e.ErrorCode}");
@@ -93,9 +94,6 @@ namespace Bindings.Tests {
 			Assert.Equal (new [] { "loadFailure  MISSING_AD_UNIT_ID", "loaded ev", "clicked ev", "playbackError ev MISSING_AD_UNIT_ID",
 				"loadFailure net MISSING_AD_UNIT_ID", "started ev", "completed ev True", "closed ev" }, log);
 		}
-
-		static T Sdk<T> (string jniName) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JNIEnv.StartCreateInstance (jniName, "()V"), JniHandleOwnership.TransferLocalRef);
 
 		class GlobalSettings : Java.Lang.Object, IMediationSettings {}
 		class UnitSettings : Java.Lang.Object, IMediationSettings {}

@@ -1,11 +1,10 @@
 using Android.Runtime;
-using Java.Interop;
 
 namespace Com.Renratec.Sdk {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.renratec.sdk']/interface[@name='RenratecBannerListener']"
 	/// <summary>Listener a RenratecBanner reports to; Java calls reach managed code through IRenratecBannerListenerInvoker.</summary>
 	[Register ("com/renratec/sdk/RenratecBannerListener", "", "Com.Renratec.Sdk.IRenratecBannerListenerInvoker")]
-	public partial interface IRenratecBannerListener : IJavaObject, IJavaPeerable {
+	public interface IRenratecBannerListener : IJavaObject {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renratec.sdk']/interface[@name='RenratecBannerListener']/method[@name='onAdCached' and count(parameter)=2 and parameter[1][@type='com.renratec.sdk.Events.RenratecCacheEvent'] and parameter[2][@type='com.renratec.sdk.Events.RenratecCacheError']]"
 		[Register ("onAdCached", "(Lcom/renratec/sdk/Events/RenratecCacheEvent;Lcom/renratec/sdk/Events/RenratecCacheError;)V", "GetOnAdCached_Lcom_renratec_sdk_Events_RenratecCacheEvent_Lcom_renratec_sdk_Events_RenratecCacheError_Handler:Com.Renratec.Sdk.IRenratecBannerListenerInvoker, RenraTec")]
 		void OnAdCached (global::Com.Renratec.Sdk.Events.RenratecCacheEvent p0, global::Com.Renratec.Sdk.Events.RenratecCacheError p1);

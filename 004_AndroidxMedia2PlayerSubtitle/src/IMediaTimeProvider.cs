@@ -21,7 +21,7 @@ namespace Androidx.Media2.Player.Subtitle
 	}
 
 	/// <summary>
-	/// MediaTimeProvider.OnMediaTimeListener; only passed through the provider calls here.
+	/// MediaTimeProvider.OnMediaTimeListener: what the provider schedules and notifies of the media time.
 	/// </summary>
 	[Register ("androidx/media2/player/subtitle/MediaTimeProvider$OnMediaTimeListener", "", "Androidx.Media2.Player.Subtitle.IMediaTimeProviderOnMediaTimeListenerInvoker")]
 	public partial interface IMediaTimeProviderOnMediaTimeListener : IJavaObject, IJavaPeerable {

@@ -63,7 +63,7 @@ namespace Androidx.Media2.Player.Subtitle
 		}
 
 		/// <summary>
-		/// SubtitleTrack.RenderingWidget; only handed to SubtitleController.IAnchor here.
+		/// SubtitleTrack.RenderingWidget: the view that draws a track, handed to the SubtitleController.IAnchor.
 		/// </summary>
 		[Register ("androidx/media2/player/subtitle/SubtitleTrack$RenderingWidget", "", "Androidx.Media2.Player.Subtitle.SubtitleTrack/IRenderingWidgetInvoker")]
 		public partial interface IRenderingWidget : IJavaObject, IJavaPeerable {

@@ -6,7 +6,7 @@ namespace Com.Dalvabex.Common {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dalvabex.common']/class[@name='AdFormat']"
 	/// <summary>
-	/// Java enum of ad formats. No constant is named by the bindings.
+	/// Java enum of ad formats.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/dalvabex/common/AdFormat", DoNotGenerateAcw=true)]
 	public sealed class AdFormat : global::Java.Lang.Enum {
@@ -35,7 +35,7 @@ namespace Com.Dalvabex.Common {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dalvabex.common']/class[@name='CreativeOrientation']"
 	/// <summary>
-	/// Java enum of creative orientations. No constant is named by the bindings.
+	/// Java enum of creative orientations.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/dalvabex/common/CreativeOrientation", DoNotGenerateAcw=true)]
 	public sealed class CreativeOrientation : global::Java.Lang.Enum {

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-// Invokers for the interfaces declared in DalvaBexSDKBinding.cs and DalvaBexAdvancedBidderApi.cs.
+// Invokers of the base SDK's listener interfaces: each wraps a Java implementation, and its handlers let Java call a managed one.
 
 namespace Com.Dalvabex.Common {
 

@@ -6,7 +6,7 @@ namespace Com.Dalvabex.Mobileads {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='DalvaBexErrorCode']"
 	/// <summary>
-	/// Java enum of SDK error codes. No constant is named by the bindings; values arrive from Java.
+	/// Java enum of the SDK's error codes, reported to the load, show and consent listeners.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/dalvabex/mobileads/DalvaBexErrorCode", DoNotGenerateAcw=true)]
 	public sealed class DalvaBexErrorCode : global::Java.Lang.Enum {
@@ -154,9 +154,10 @@ namespace Com.Dalvabex.Mobileads {
 		[global::Android.Runtime.Register ("doFillContent", "(Ljava/lang/String;)V", "GetDoFillContent_Ljava_lang_String_Handler")]
 		protected abstract void DoFillContent (string p0);
 	}
+
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dalvabex.mobileads']/class[@name='BaseWebView']"
 	/// <summary>
-	/// Web view handed between the SDK classes; no member is bound.
+	/// Web view of an ad, handed between the SDK classes.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/dalvabex/mobileads/BaseWebView", DoNotGenerateAcw=true)]
 	public class BaseWebView : global::Java.Lang.Object {
@@ -263,7 +264,7 @@ namespace Com.Dalvabex.Mobileads {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dalvabex.mobileads']/interface[@name='AdLifecycleListener.FullscreenInteractionListener']"
 	/// <summary>
-	/// Base of AdLifecycleListener.InteractionListener; no member is bound.
+	/// Interaction listener of a fullscreen ad; a base of AdLifecycleListener.InteractionListener.
 	/// </summary>
 	[Register ("com/dalvabex/mobileads/AdLifecycleListener$FullscreenInteractionListener", "", "Com.Dalvabex.Mobileads.IAdLifecycleListenerFullscreenInteractionListenerInvoker")]
 	public partial interface IAdLifecycleListenerFullscreenInteractionListener : IJavaObject, IJavaPeerable {
@@ -323,7 +324,7 @@ namespace Com.Dalvabex.Mobileads {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dalvabex.mobileads']/interface[@name='AdLifecycleListener.InlineInteractionListener']"
 	/// <summary>
-	/// Base of AdLifecycleListener.InteractionListener; no member is bound.
+	/// Interaction listener of an inline ad; a base of AdLifecycleListener.InteractionListener.
 	/// </summary>
 	[Register ("com/dalvabex/mobileads/AdLifecycleListener$InlineInteractionListener", "", "Com.Dalvabex.Mobileads.IAdLifecycleListenerInlineInteractionListenerInvoker")]
 	public partial interface IAdLifecycleListenerInlineInteractionListener : IJavaObject, IJavaPeerable {
