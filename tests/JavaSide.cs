@@ -11,7 +11,7 @@ namespace Bindings.Tests {
 		public static T Make<T> (string cls, string sig = "()V", params object [] args) where T : class, IJavaObject
 		{
 			var h = JNIEnv.StartCreateInstance (cls, sig);
-			JNIEnv.FinishCreateInstance (h, sig, (args ?? new object [] { null }).Select (Value).ToArray ());
+			JNIEnv.FinishCreateInstance (h, sig, Values (args));
 			return Java.Lang.Object.GetObject<T> (h, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -27,7 +27,7 @@ namespace Bindings.Tests {
 		public static unsafe object JavaCall (Java.Lang.Object o, string name, string sig, params object [] args)
 		{
 			var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (o.Handle), name, sig);
-			fixed (JValue* a = (args ?? new object [] { null }).Select (Value).ToArray ())
+			fixed (JValue* a = Values (args))
 				switch (sig [sig.Length - 1]) {
 				case 'V': JNIEnv.CallVoidMethod (o.Handle, id, a); return null;
 				case 'Z': return JNIEnv.CallBooleanMethod (o.Handle, id, a);
@@ -38,6 +38,9 @@ namespace Bindings.Tests {
 						: Java.Lang.Object.GetObject<Java.Lang.Object> (r, JniHandleOwnership.TransferLocalRef);
 				}
 		}
+
+		/// <summary>The arguments as JNI values; a lone null argument arrives as a null array.</summary>
+		static JValue [] Values (object [] args) => (args ?? new object [] { null }).Select (Value).ToArray ();
 
 		static JValue Value (object arg) => arg switch {
 			null => new JValue (IntPtr.Zero),

@@ -339,12 +339,7 @@ namespace Dalvik {
 			var call = new object [ps.Length];
 			for (int i = 0; i < ps.Length; i++)
 				call [i] = Adapt (i < args.Length ? args [i] : null, ps [i].ParameterType);
-			try {
-				return Box (m.Invoke (m.IsStatic ? null : self, call));
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			return Box (m.Invoke (m.IsStatic ? null : self, BindingFlags.DoNotWrapExceptions, null, call, null));
 		}
 
 		/// <summary>A Java value as the C# parameter type a Java-side method declares.</summary>
@@ -395,16 +390,13 @@ namespace Dalvik {
 					call [i] = Adapt (a, ps [i].ParameterType);
 			}
 			try {
-				var r = d.DynamicInvoke (call);
+				var r = d.Method.Invoke (d.Target, BindingFlags.DoNotWrapExceptions, null, call, null);
 				if (r is IntPtr h) {
 					var v = Value (h);
 					DeleteRef (h);
 					return v;
 				}
 				return r;
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
 			} finally {
 				foreach (var h in refs)
 					DeleteRef (h);

@@ -72,12 +72,7 @@ namespace Java.Lang {
 			var wrapper = WrapperType (Vm.ClassOf (java), type);
 			var ctor = wrapper.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null)
 				?? throw new MissingMethodException (wrapper.FullName, ".ctor(IntPtr, JniHandleOwnership)");
-			try {
-				return (IJavaObject) ctor.Invoke (new object [] { handle, transfer });
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			return (IJavaObject) ctor.Invoke (BindingFlags.DoNotWrapExceptions, null, new object [] { handle, transfer }, null);
 		}
 
 		static Type WrapperType (JavaClass c, Type wanted)
@@ -101,12 +96,7 @@ namespace Java.Lang {
 				?? throw new MissingMethodException ($"No constructor of {type.FullName} matches the Java constructor {signature}");
 			var peer = (Object) RuntimeHelpers.GetUninitializedObject (type);
 			peer.SetHandle (Vm.NewRef (java), JniHandleOwnership.TransferLocalRef);
-			try {
-				ctor.Invoke (peer, ctor.GetParameters ().Select ((p, i) => JavaConvert.FromJava (args [i], p.ParameterType)).ToArray ());
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			ctor.Invoke (peer, BindingFlags.DoNotWrapExceptions, null, ctor.GetParameters ().Select ((p, i) => JavaConvert.FromJava (args [i], p.ParameterType)).ToArray (), null);
 		}
 
 		static Type Invoker (Type t)

@@ -22,8 +22,11 @@ namespace Dalvik.com.dalvabex.mobileads {
 			public JavaObject Selected;
 		}
 
-		/// <summary>The state of an ad unit; a null ad unit is an unknown one, whose state is kept nowhere.</summary>
-		static Unit Of (string adUnitId) => adUnitId == null ? new Unit () : units.TryGetValue (adUnitId, out var u) ? u : units [adUnitId] = new Unit ();
+		/// <summary>The kept state of an ad unit, or null for one never seen; a null ad unit is never kept.</summary>
+		static Unit Known (string adUnitId) => adUnitId != null && units.TryGetValue (adUnitId, out var u) ? u : null;
+
+		/// <summary>The state of an ad unit, kept from now on unless the ad unit is null.</summary>
+		static Unit Of (string adUnitId) => Known (adUnitId) ?? (adUnitId == null ? new Unit () : units [adUnitId] = new Unit ());
 
 		static void Tell (string member, params object [] args) => listener?.Call (member, args);
 
@@ -54,7 +57,7 @@ namespace Dalvik.com.dalvabex.mobileads {
 		}
 
 		[Java ("hasVideo.(Ljava/lang/String;)Z")]
-		static bool HasVideo (string adUnitId) => adUnitId != null && units.TryGetValue (adUnitId, out var u) && u.Loaded;
+		static bool HasVideo (string adUnitId) => Known (adUnitId)?.Loaded == true;
 
 		[Java ("getAvailableRewards.(Ljava/lang/String;)Ljava/util/Set;")]
 		static HashSet<object> GetAvailableRewards (string adUnitId) => Of (adUnitId).Rewards;
@@ -83,7 +86,7 @@ namespace Dalvik.com.dalvabex.mobileads {
 
 		[Java ("getInstanceMediationSettings.(Ljava/lang/Class;Ljava/lang/String;)Lcom/dalvabex/common/MediationSettings;")]
 		static JavaObject GetInstanceMediationSettings (JavaClass clazz, string adUnitId) =>
-			adUnitId != null && units.TryGetValue (adUnitId, out var u) ? Find (u.Settings, clazz) : null;
+			Known (adUnitId) is Unit u ? Find (u.Settings, clazz) : null;
 
 		static JavaObject Find (object [] settings, JavaClass clazz) =>
 			settings.OfType<JavaObject> ().FirstOrDefault (s => s.Class.IsAssignableTo (clazz));
