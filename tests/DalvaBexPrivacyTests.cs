@@ -69,7 +69,7 @@ namespace Bindings.Tests {
 			var inside = At (0, 0, 50, 50);
 			var mostlyOut = At (80, 0, 180, 100);
 			var alone = At (500, 500, 510, 510);
-			tracker.setDisibilityTrackerListener (new VisibilityListener (log, inside, mostlyOut, alone));
+			tracker.SetVisibilityTrackerListener (new VisibilityListener (log, inside, mostlyOut, alone));
 			tracker.AddView (root, inside, 50, null);
 			tracker.AddView (root, mostlyOut, 50, 50, null);
 			tracker.AddView (alone, 100, null);

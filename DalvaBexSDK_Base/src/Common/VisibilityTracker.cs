@@ -298,29 +298,24 @@ namespace Com.Dalvabex.Common
 
 		static Delegate cb_setVisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_;
 #pragma warning disable 0169
-		static Delegate GetsetDisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_Handler ()
+		static Delegate GetSetVisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_Handler ()
 		{
 			if (cb_setVisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_ == null)
-				cb_setVisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_setDisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_);
+				cb_setVisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetVisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_);
 			return cb_setVisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_;
 		}
 
-		/// <summary>
-		/// The managed name setDisibilityTrackerListener binds to Java setVisibilityTrackerListener
-		/// only through the Register attribute. The handler getter is likewise found by its exact
-		/// name, so keep both strings in step when renaming.
-		/// </summary>
-		static void n_setDisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibilityTrackerListener)
+		static void n_SetVisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibilityTrackerListener)
 		{
 			global::Com.Dalvabex.Common.VisibilityTracker __this = global::Java.Lang.Object.GetObject<global::Com.Dalvabex.Common.VisibilityTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dalvabex.Common.VisibilityTracker.IVisibilityTrackerListener visibilityTrackerListener = global::Java.Lang.Object.GetObject<global::Com.Dalvabex.Common.VisibilityTracker.IVisibilityTrackerListener> (native_visibilityTrackerListener, JniHandleOwnership.DoNotTransfer);
-			__this.setDisibilityTrackerListener (visibilityTrackerListener);
+			__this.SetVisibilityTrackerListener (visibilityTrackerListener);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalvabex.common']/class[@name='VisibilityTracker']/method[@name='setVisibilityTrackerListener' and count(parameter)=1 and parameter[1][@type='com.dalvabex.common.VisibilityTracker.VisibilityTrackerListener']]"
-		[Register ("setVisibilityTrackerListener", "(Lcom/dalvabex/common/VisibilityTracker$VisibilityTrackerListener;)V", "GetsetDisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_Handler")]
-		public virtual unsafe void setDisibilityTrackerListener (global::Com.Dalvabex.Common.VisibilityTracker.IVisibilityTrackerListener visibilityTrackerListener)
+		[Register ("setVisibilityTrackerListener", "(Lcom/dalvabex/common/VisibilityTracker$VisibilityTrackerListener;)V", "GetSetVisibilityTrackerListener_Lcom_dalvabex_common_VisibilityTracker_VisibilityTrackerListener_Handler")]
+		public virtual unsafe void SetVisibilityTrackerListener (global::Com.Dalvabex.Common.VisibilityTracker.IVisibilityTrackerListener visibilityTrackerListener)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// The listener must derive from Java.Lang.Object. A plain managed class implementing
