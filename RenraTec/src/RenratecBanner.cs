@@ -303,7 +303,7 @@ namespace Com.Renratec.Sdk
 			global::Com.Renratec.Sdk.RenratecBanner __this = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.RenratecBanner> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// DoNotTransfer is used because the reference to the layout params stays owned by the
 			// caller.
-			global::Android.Views.ViewGroup .LayoutParams? __params = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup.LayoutParams> (native__params, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.ViewGroup.LayoutParams? __params = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup.LayoutParams> (native__params, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.ViewLayoutParams = __params;
 		}
 #pragma warning restore 0169

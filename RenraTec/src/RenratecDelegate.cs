@@ -50,11 +50,11 @@ namespace Com.Renratec.Sdk
             // GetType() is passed and not typeof(RenratecDelegate), so a subclass gets an
             // instance of its own Java wrapper class. Without that, overrides on the subclass
             // would never be reached from Java.
-            var __id = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             // TransferLocalRef lets the wrapper take ownership of the local reference from
             // StartCreateInstance and turn it into a reference it keeps. The local reference must
             // not be deleted here afterwards.
-            SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             // The Java constructor runs only after SetHandle. Any callback that Java makes during
             // construction can then find this managed object through its handle.
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
@@ -137,7 +137,7 @@ namespace Com.Renratec.Sdk
         }
 
         /// <summary>
-        /// The parameter layout (env, this, location) must match the Action cast on line 67.
+        /// The parameter layout (env, this, location) must match the Action cast in the handler getter above.
         /// </summary>
         private static void n_DidCacheInterstitial_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_location)
         {
@@ -152,7 +152,7 @@ namespace Com.Renratec.Sdk
         [Register("didCacheInterstitial", "(Ljava/lang/String;)V", "GetDidCacheInterstitial_Ljava_lang_String_Handler")]
         public virtual unsafe void DidCacheInterstitial(string location)
         {
-            // The same ownership rule as on line 60 applies: the reference is created here and
+            // The reference is created here and
             // released in finally.
             IntPtr native_location = JNIEnv.NewString(location);
             try
@@ -186,7 +186,7 @@ namespace Com.Renratec.Sdk
         }
 
         /// <summary>
-        /// The handler name in this attribute must equal the method declared on line 96.
+        /// The handler name in this attribute must equal the handler getter declared above.
         /// </summary>
         [Register("didCacheMoreApps", "(Ljava/lang/String;)V", "GetDidCacheMoreApps_Ljava_lang_String_Handler")]
         public virtual unsafe void DidCacheMoreApps(string location)
@@ -261,7 +261,7 @@ namespace Com.Renratec.Sdk
         }
 
         /// <summary>
-        /// The registered name and signature must stay in step with the invoke string on line 180.
+        /// The registered name and signature must stay in step with the invoke string in the method body.
         /// </summary>
         [Register("didClickInterstitial", "(Ljava/lang/String;)V", "GetDidClickInterstitial_Ljava_lang_String_Handler")]
         public virtual unsafe void DidClickInterstitial(string location)
@@ -519,7 +519,7 @@ namespace Com.Renratec.Sdk
                 // block would write past the stack allocation.
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(native_location);
-                // The reward is passed as a primitive, so only the string on line 392 needs a
+                // The reward is passed as a primitive, so only the location string needs a
                 // local reference freed.
                 __args[1] = new JniArgumentValue(reward);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("didCompleteRewardedVideo.(Ljava/lang/String;I)V", this, __args);
@@ -736,8 +736,8 @@ namespace Com.Renratec.Sdk
 
         /// <summary>
         /// The field and handler names encode the full JNI signature, including the nested type
-        /// CBError$CBImpressionError. They must stay aligned with the Register attribute on line
-        /// 608.
+        /// CBError$CBImpressionError. They must stay aligned with the Register attribute on
+        /// DidFailToLoadInPlay.
         /// </summary>
         static Delegate cb_didFailToLoadInPlay_Ljava_lang_String_Lcom_renratec_sdk_Model_CBError_CBImpressionError_;
         static Delegate GetDidFailToLoadInPlay_Ljava_lang_String_Lcom_renratec_sdk_Model_CBError_CBImpressionError_Handler()
@@ -802,7 +802,7 @@ namespace Com.Renratec.Sdk
         {
             var __this = GetObject<RenratecDelegate>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string location = JNIEnv.GetString(native_location, JniHandleOwnership.DoNotTransfer);
-            // As on line 604, a null error handle becomes a null wrapper.
+            // A null error handle becomes a null wrapper.
             var error = GetObject<CBError.CBImpressionError>(native_error, JniHandleOwnership.DoNotTransfer);
             __this.DidFailToLoadInterstitial(location, error);
         }
@@ -915,7 +915,7 @@ namespace Com.Renratec.Sdk
             var __this = GetObject<RenratecDelegate>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // The uri string may be null, in the same way as location elsewhere.
             string uri = JNIEnv.GetString(native_uri, JniHandleOwnership.DoNotTransfer);
-            // The error type here must be CBClickError to match the JNI signature on line 740.
+            // The error type here must be CBClickError to match the JNI signature of the Register attribute.
             // Mixing it up with CBImpressionError would give the wrong managed wrapper type.
             var error = GetObject<CBError.CBClickError>(native_error, JniHandleOwnership.DoNotTransfer);
             __this.DidFailToRecordClick(uri, error);

@@ -51,9 +51,9 @@ namespace Com.Renratec.Sdk.Privacy.Model {
 
 		public IDataUseConsentInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			var t = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (t);
-			JNIEnv.DeleteLocalRef (t);
+			var local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate cb_getConsent;

@@ -96,9 +96,9 @@ namespace Com.Renratec.Sdk {
 			// GetObjectClass returns a local reference, which is only valid for the current native
 			// frame. It is promoted to a global reference so the cached class outlives this
 			// constructor, and then the local one is deleted.
-			var t = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (t);
-			JNIEnv.DeleteLocalRef (t);
+			var local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		/// <summary>
