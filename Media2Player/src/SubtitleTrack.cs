@@ -38,7 +38,7 @@ namespace Androidx.Media2.Player.Subtitle
 				return global::Java.Lang.Object.GetObject<global::Androidx.Media2.Player.Subtitle.SubtitleTrack.IRenderingWidget> (handle, transfer);
 			}
 
-			static nint Validate (IntPtr handle)
+			static IntPtr Validate (IntPtr handle)
 			{
 				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",

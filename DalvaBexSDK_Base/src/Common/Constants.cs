@@ -10,11 +10,8 @@ namespace Com.Dalvabex.Common
 	[Register ("com/dalvabex/common/Constants", DoNotGenerateAcw = true)]
 	public class Constants : Java.Lang.Object
 	{
-		/// <summary>
-		/// 14400000 ms = 4 h × 3600 s × 1000, the same value as FourHoursMillis.
-		/// </summary>
 		[Register ("AD_EXPIRATION_DELAY")]
-		public const int AdExpirationDelay = 14400000;
+		public const int AdExpirationDelay = FourHoursMillis;
 
 		[Register ("AD_HANDLER")]
 		public const string AdHandler = "/m/ad";

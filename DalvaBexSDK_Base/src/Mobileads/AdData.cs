@@ -16,12 +16,8 @@ namespace Com.Dalvabex.Mobileads
 		/// </summary>
 		[Register ("COUNTDOWN_UPDATE_INTERVAL_MILLIS")]
 		public const long CountdownUpdateIntervalMillis = 250L;
-		/// <summary>
-		/// 30 * 1000 = 30000 ms. This is DefaultDurationForCloseButtonSeconds times MillisInSecond,
-		/// so the two must be changed together.
-		/// </summary>
 		[Register ("DEFAULT_DURATION_FOR_CLOSE_BUTTON_MILLIS")]
-		public const int DefaultDurationForCloseButtonMillis = 30 * 1000;
+		public const int DefaultDurationForCloseButtonMillis = DefaultDurationForCloseButtonSeconds * MillisInSecond;
 		/// <summary>
 		/// Must stay equal to DefaultDurationForCloseButtonMillis / MillisInSecond, i.e. 30000 /
 		/// 1000 = 30.
@@ -47,7 +43,7 @@ namespace Com.Dalvabex.Mobileads
 		/// Factor between the seconds and milliseconds constants, e.g. 30 s × 1000 = 30000 ms.
 		/// </summary>
 		[Register ("MILLIS_IN_SECOND")]
-		public const int MillisInSecond = 1 * 1000;
+		public const int MillisInSecond = 1000;
 
 		/// <summary>
 		/// Every call below finds its Java member by this JNI class name plus a "name.signature"

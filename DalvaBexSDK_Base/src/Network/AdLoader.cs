@@ -34,13 +34,13 @@ namespace Com.Dalvabex.Network {
 			}
 			set {
 				// A null value yields a zero handle, which sets the Java field to null.
-				IntPtr value_jnienv = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					// The JNI reference is marked Invalid so this wrapper does not take ownership;
 					// the local ref created above is released in the finally block instead.
-					_members.InstanceFields.SetValue ("mLastDeliveredResponse.Lcom/dalvabex/network/AdResponse;", this, new JniObjectReference (value_jnienv, JniObjectReferenceType.Invalid));
+					_members.InstanceFields.SetValue ("mLastDeliveredResponse.Lcom/dalvabex/network/AdResponse;", this, new JniObjectReference (native_value, JniObjectReferenceType.Invalid));
 				} finally {
-					JNIEnv.DeleteLocalRef (value_jnienv);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -53,11 +53,11 @@ namespace Com.Dalvabex.Network {
 				return Java.Lang.Object.GetObject<global::Com.Dalvabex.Network.MultiAdResponse> (_members.InstanceFields.GetObjectValue ("mMultiAdResponse.Lcom/dalvabex/network/MultiAdResponse;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr value_jnienv = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("mMultiAdResponse.Lcom/dalvabex/network/MultiAdResponse;", this, new JniObjectReference (value_jnienv, JniObjectReferenceType.Invalid));
+					_members.InstanceFields.SetValue ("mMultiAdResponse.Lcom/dalvabex/network/MultiAdResponse;", this, new JniObjectReference (native_value, JniObjectReferenceType.Invalid));
 				} finally {
-					JNIEnv.DeleteLocalRef (value_jnienv);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -81,8 +81,7 @@ namespace Com.Dalvabex.Common.Privacy
 		static IntPtr n_GetIdWithPrefix_Z (IntPtr jnienv, IntPtr native__this, bool consent)
 		{
 			global::Com.Dalvabex.Common.Privacy.AdvertisingId __this = global::Java.Lang.Object.GetObject<global::Com.Dalvabex.Common.Privacy.AdvertisingId> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string __ret = __this.GetIdWithPrefix (consent);
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.GetIdWithPrefix (consent));
 		}
 #pragma warning restore 0169
 
@@ -112,8 +111,7 @@ namespace Com.Dalvabex.Common.Privacy
 		static IntPtr n_GetIdentifier_Z (IntPtr jnienv, IntPtr native__this, bool consent)
 		{
 			global::Com.Dalvabex.Common.Privacy.AdvertisingId __this = global::Java.Lang.Object.GetObject<global::Com.Dalvabex.Common.Privacy.AdvertisingId> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string __ret = __this.GetIdentifier (consent);
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.GetIdentifier (consent));
 		}
 #pragma warning restore 0169
 

@@ -23,7 +23,7 @@ namespace Com.Dalvabex.Common.Privacy {
 		/// Global reference to the runtime class of the wrapped instance, which may be a concrete
 		/// subclass of the interface. The constructor fills it and Dispose releases it.
 		/// </summary>
-		nint class_ref;
+		IntPtr class_ref;
 
 
 		static IntPtr java_class_ref {

@@ -177,7 +177,7 @@ namespace Com.Dalvabex.Common.Privacy {
 		internal class IAdvertisingIdChangeListenerInvoker : global::Java.Lang.Object, IAdvertisingIdChangeListener {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/dalvabex/common/privacy/DalvaBexIdentifier$AdvertisingIdChangeListener", typeof (IAdvertisingIdChangeListenerInvoker));
 
-			nint class_ref;
+			IntPtr class_ref;
 
 
 			static IntPtr java_class_ref {

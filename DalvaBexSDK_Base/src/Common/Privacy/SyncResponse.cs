@@ -1073,7 +1073,6 @@ namespace Com.Dalvabex.Common.Privacy {
           // This step completes construction, so any Java constructor callbacks can reach this
           // managed instance through its now-registered handle.
           _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-          return;
         } finally {
         }
       }

@@ -148,7 +148,7 @@ namespace Com.Dalvabex.Common.Util {
 		/// <summary>
 		/// This hides the base class member so that this type exposes its own Java class handle.
 		/// </summary>
-		internal static new nint class_ref {
+		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -164,7 +164,7 @@ namespace Com.Dalvabex.Common.Util {
 		/// The runtime uses this constructor to wrap an existing Java object. It is internal so
 		/// managed code never builds new enum constants.
 		/// </summary>
-		internal Drawables (nint javaReference, Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal Drawables (IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
@@ -176,7 +176,7 @@ namespace Com.Dalvabex.Common.Util {
 		/// This is the Java class that virtual calls are checked against when deciding whether a
 		/// call reaches a managed subclass.
 		/// </summary>
-		protected override nint ThresholdClass {
+		protected override IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
