@@ -15,7 +15,6 @@ using Header = Com.Dalvabex.Common.Util.ResponseHeader;
 
 namespace Bindings.Tests {
 
-#pragma warning disable 0618 // SetInstance and ClearAll are deprecated, not gone
 	public class DalvaBexAdsTests {
 		readonly List<string> log = new List<string> ();
 
@@ -265,5 +264,4 @@ namespace Bindings.Tests {
 			public AdResponse Last { get => MLastDeliveredResponse; set => MLastDeliveredResponse = value; }
 		}
 	}
-#pragma warning restore 0618
 }

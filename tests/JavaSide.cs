@@ -1,4 +1,4 @@
-// What the tests do as the SDK's Java side (STANDIN.md §4): make one of its objects and hand it over, call a method from Java.
+// What the tests do as the SDK's Java side: make one of its objects and hand it over, call a method from Java.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
-using Android.Runtime;
 using Com.Renratec.Sdk;
 using Com.Renratec.Sdk.Banner;
 using Com.Renratec.Sdk.Events;
@@ -61,7 +60,7 @@ namespace Bindings.Tests {
 		[Fact]
 		public void DelegateSubclassGetsTheSdkCallsAndBaseReachesTheJavaDefaults ()
 		{
-			var d = new Delegate (log);
+			var d = new RecordingDelegate (log);
 
 			Assert.Equal (true, JavaCall (d, "shouldDisplayInterstitial", "(Ljava/lang/String;)Z", CBLocation.LocationDefault));
 			Assert.Equal (false, JavaCall (d, "shouldDisplayInterstitial", "(Ljava/lang/String;)Z", CBLocation.LocationQuit));
@@ -159,9 +158,9 @@ namespace Bindings.Tests {
 			public override void OnBannerShowFail (string location, RenratecShowError error) => log.Add ($"showFail {location} {error}");
 		}
 
-		class Delegate : RenratecDelegate {
+		class RecordingDelegate : RenratecDelegate {
 			readonly List<string> log;
-			public Delegate (List<string> log) { this.log = log; }
+			public RecordingDelegate (List<string> log) { this.log = log; }
 
 			public override bool ShouldDisplayInterstitial (string location)
 			{

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
-using Android.Runtime;
 using Com.Dalvabex.Common;
 using Com.Dalvabex.Mobileads;
 using Xunit;

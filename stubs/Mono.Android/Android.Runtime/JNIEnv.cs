@@ -93,8 +93,7 @@ namespace Android.Runtime {
 		{
 			if (array == null)
 				return IntPtr.Zero;
-			Array java = typeof (T).IsPrimitive ? (Array) array.Clone () : array.Select (e => JavaConvert.ToJava (e)).ToArray ();
-			return Vm.NewRef (java);
+			return Vm.NewRef (typeof (T).IsPrimitive ? array.Clone () : array.Select (e => JavaConvert.ToJava (e)).ToArray ());
 		}
 
 		/// <summary>Copies a Java array back into the managed array it was made from.</summary>

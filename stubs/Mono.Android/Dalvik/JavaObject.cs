@@ -49,18 +49,18 @@ namespace Dalvik {
 		readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo> ();
 		readonly Dictionary<string, FieldInfo> fields = new Dictionary<string, FieldInfo> ();
 
-		internal JavaClass (string name, JavaClass super, Type implementation)
+		internal JavaClass (string name, JavaClass super, Type declared)
 		{
 			Name = name;
 			Super = super;
-			Declared = implementation;
-			if (implementation == null)
+			Declared = declared;
+			if (declared == null)
 				return;
 			const BindingFlags flags = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-			foreach (var m in implementation.GetMethods (flags))
+			foreach (var m in declared.GetMethods (flags))
 				foreach (var a in m.GetCustomAttributes<JavaAttribute> (false))
 					methods [a.Member] = m;
-			foreach (var f in implementation.GetFields (flags)) {
+			foreach (var f in declared.GetFields (flags)) {
 				foreach (var a in f.GetCustomAttributes<JavaAttribute> (false))
 					fields [a.Member] = f;
 				if (f.IsStatic && f.IsInitOnly)

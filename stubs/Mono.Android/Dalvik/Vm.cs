@@ -14,7 +14,7 @@ namespace Dalvik {
 		static long nextHandle = 0x1000;
 		static readonly Dictionary<string, JavaClass> classes = new Dictionary<string, JavaClass> ();
 		static readonly Dictionary<Type, JavaClass> managedClasses = new Dictionary<Type, JavaClass> ();
-		static readonly Dictionary<string, List<Type>> bound = new Dictionary<string, List<Type>> ();
+		static readonly Dictionary<string, List<Type>> registered = new Dictionary<string, List<Type>> ();
 		static readonly Dictionary<string, Type> javaSide = new Dictionary<string, Type> ();
 		static readonly HashSet<Assembly> seen = new HashSet<Assembly> ();
 		static readonly List<string> methodIds = new List<string> { null };
@@ -54,8 +54,8 @@ namespace Dalvik {
 			foreach (var t in SafeTypes (asm)) {
 				var reg = t.GetCustomAttribute<RegisterAttribute> (false);
 				if (reg != null && !reg.Name.Contains ('.')) {
-					if (!bound.TryGetValue (reg.Name, out var list))
-						bound [reg.Name] = list = new List<Type> ();
+					if (!registered.TryGetValue (reg.Name, out var list))
+						registered [reg.Name] = list = new List<Type> ();
 					list.Add (t);
 				}
 				var jc = t.GetCustomAttribute<JavaClassAttribute> (false);
@@ -86,8 +86,7 @@ namespace Dalvik {
 
 		static void NoteLoadedAssemblies ()
 		{
-			var mine = typeof (Vm).Assembly;
-			NoteAssembly (mine);
+			NoteAssembly (typeof (Vm).Assembly);
 			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
 				if (!seen.Contains (a) && BuiltOnMonoAndroid (a))
 					NoteAssembly (a);
@@ -96,18 +95,18 @@ namespace Dalvik {
 		/// <summary>The bound managed type (not invoker, not implementor) registered under a JNI name.</summary>
 		internal static Type BoundType (string name)
 		{
-			if (!bound.ContainsKey (name))
+			if (!registered.ContainsKey (name))
 				NoteLoadedAssemblies ();
-			return bound.TryGetValue (name, out var list)
+			return registered.TryGetValue (name, out var list)
 				? list.FirstOrDefault (t => IsBound (t) && !t.Name.EndsWith ("Invoker", StringComparison.Ordinal)) ?? list.FirstOrDefault (IsBound)
 				: null;
 		}
 
 		static Type RegisteredAcw (string name)
 		{
-			if (!bound.ContainsKey (name))
+			if (!registered.ContainsKey (name))
 				NoteLoadedAssemblies ();
-			return bound.TryGetValue (name, out var list) ? list.FirstOrDefault (t => !IsBound (t)) : null;
+			return registered.TryGetValue (name, out var list) ? list.FirstOrDefault (t => !IsBound (t)) : null;
 		}
 
 		internal static bool IsBound (Type t)
@@ -299,7 +298,7 @@ namespace Dalvik {
 			var start = from ?? ClassOf (self);
 			for (var c = start; c != null; c = c.Super) {
 				if (from == null && c.Natives.TryGetValue (member, out var d))
-					return CallNative (d, self, member, args);
+					return CallNative (d, self, args);
 				if (c.JavaMethod (member) is MethodInfo m)
 					return InvokeJava (m, self, args);
 			}
@@ -339,7 +338,7 @@ namespace Dalvik {
 			var call = new object [ps.Length];
 			for (int i = 0; i < ps.Length; i++)
 				call [i] = Adapt (i < args.Length ? args [i] : null, ps [i].ParameterType);
-			return Box (m.Invoke (m.IsStatic ? null : self, BindingFlags.DoNotWrapExceptions, null, call, null));
+			return CollectionToJava (m.Invoke (m.IsStatic ? null : self, BindingFlags.DoNotWrapExceptions, null, call, null));
 		}
 
 		/// <summary>A Java value as the C# parameter type a Java-side method declares.</summary>
@@ -357,7 +356,7 @@ namespace Dalvik {
 			throw new InvalidCastException ($"java.lang.ClassCastException: {ClassOf (v).Name} cannot be cast to {t.Name}");
 		}
 
-		static object Box (object v) => v is System.Collections.ICollection && !(v is Array) ? ToJava (v) : v;
+		static object CollectionToJava (object v) => v is System.Collections.ICollection && !(v is Array) ? ToJava (v) : v;
 
 		/// <summary>A C# value as a Java object: primitives boxed, C# collections shared behind ArrayList, HashSet or HashMap.</summary>
 		public static object ToJava (object v)
@@ -375,7 +374,7 @@ namespace Dalvik {
 			}
 		}
 
-		static object CallNative (Delegate d, object self, string member, object [] args)
+		static object CallNative (Delegate d, object self, object [] args)
 		{
 			var ps = d.Method.GetParameters ();
 			var call = new object [ps.Length];

@@ -30,8 +30,6 @@ namespace Java.Lang {
 				SetHandle (handle, transfer);
 		}
 
-		internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
-
 		public IntPtr Handle => handle;
 		public JniObjectReference PeerReference => new JniObjectReference (handle);
 		public virtual JniPeerMembers JniPeerMembers => _members;

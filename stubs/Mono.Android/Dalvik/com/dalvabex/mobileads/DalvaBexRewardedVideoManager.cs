@@ -10,7 +10,7 @@ namespace Dalvik.com.dalvabex.mobileads {
 	/// </summary>
 	[JavaClass ("com/dalvabex/mobileads/DalvaBexRewardedVideoManager")]
 	public class DalvaBexRewardedVideoManager : JavaObject {
-		const string Id = "(Ljava/lang/String;)V", IdError = "(Ljava/lang/String;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V";
+		const string AdUnitSignature = "(Ljava/lang/String;)V", AdUnitErrorSignature = "(Ljava/lang/String;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V";
 		static JavaObject activity, listener;
 		static object [] globalSettings = new object [0];
 		static readonly Dictionary<string, Unit> units = new Dictionary<string, Unit> ();
@@ -49,7 +49,7 @@ namespace Dalvik.com.dalvabex.mobileads {
 		{
 			var error = activity == null ? DalvaBexErrorCode.NOT_INITIALIZED : adUnitId == null ? DalvaBexErrorCode.MISSING_AD_UNIT_ID : null;
 			if (error != null) {
-				Tell ("onRewardedVideoLoadFailure." + IdError, adUnitId, error);
+				Tell ("onRewardedVideoLoadFailure." + AdUnitErrorSignature, adUnitId, error);
 				return;
 			}
 			Of (adUnitId).Settings = mediationSettings ?? new object [0];
@@ -97,22 +97,22 @@ namespace Dalvik.com.dalvabex.mobileads {
 		static void OnRewardedVideoLoadSuccess (JavaObject adAdapter, string thirdPartyId)
 		{
 			Of (thirdPartyId).Loaded = true;
-			Tell ("onRewardedVideoLoadSuccess." + Id, thirdPartyId);
+			Tell ("onRewardedVideoLoadSuccess." + AdUnitSignature, thirdPartyId);
 		}
 
 		[Java ("onRewardedVideoLoadFailure.(Lcom/dalvabex/mobileads/AdAdapter;Ljava/lang/String;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V")]
 		static void OnRewardedVideoLoadFailure (JavaObject adAdapter, string thirdPartyId, JavaObject errorCode) =>
-			Tell ("onRewardedVideoLoadFailure." + IdError, thirdPartyId, errorCode);
+			Tell ("onRewardedVideoLoadFailure." + AdUnitErrorSignature, thirdPartyId, errorCode);
 
 		[Java ("onRewardedVideoStarted.(Lcom/dalvabex/mobileads/AdAdapter;Ljava/lang/String;)V")]
-		static void OnRewardedVideoStarted (JavaObject adAdapter, string thirdPartyId) => Tell ("onRewardedVideoStarted." + Id, thirdPartyId);
+		static void OnRewardedVideoStarted (JavaObject adAdapter, string thirdPartyId) => Tell ("onRewardedVideoStarted." + AdUnitSignature, thirdPartyId);
 
 		[Java ("onRewardedVideoClicked.(Lcom/dalvabex/mobileads/AdAdapter;Ljava/lang/String;)V")]
-		static void OnRewardedVideoClicked (JavaObject adAdapter, string thirdPartyId) => Tell ("onRewardedVideoClicked." + Id, thirdPartyId);
+		static void OnRewardedVideoClicked (JavaObject adAdapter, string thirdPartyId) => Tell ("onRewardedVideoClicked." + AdUnitSignature, thirdPartyId);
 
 		[Java ("onRewardedVideoPlaybackError.(Lcom/dalvabex/mobileads/AdAdapter;Ljava/lang/String;Lcom/dalvabex/mobileads/DalvaBexErrorCode;)V")]
 		static void OnRewardedVideoPlaybackError (JavaObject adAdapter, string thirdPartyId, JavaObject errorCode) =>
-			Tell ("onRewardedVideoPlaybackError." + IdError, thirdPartyId, errorCode);
+			Tell ("onRewardedVideoPlaybackError." + AdUnitErrorSignature, thirdPartyId, errorCode);
 
 		/// <summary>The adapter's reward becomes one the ad unit offers; the one selected, if any, is granted.</summary>
 		[Java ("onRewardedVideoCompleted.(Lcom/dalvabex/mobileads/AdAdapter;Ljava/lang/String;Lcom/dalvabex/common/DalvaBexReward;)V")]
@@ -128,7 +128,7 @@ namespace Dalvik.com.dalvabex.mobileads {
 		static void OnRewardedVideoClosed (JavaObject adAdapter, string thirdPartyId)
 		{
 			Of (thirdPartyId).Loaded = false;
-			Tell ("onRewardedVideoClosed." + Id, thirdPartyId);
+			Tell ("onRewardedVideoClosed." + AdUnitSignature, thirdPartyId);
 		}
 
 		/// <summary>Keeps the four request fields; the constructors leave the ones not given null.</summary>

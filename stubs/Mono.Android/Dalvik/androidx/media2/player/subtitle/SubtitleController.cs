@@ -8,7 +8,7 @@ namespace Dalvik.androidx.media2.player.subtitle {
 	[JavaClass ("androidx/media2/player/subtitle/SubtitleController")]
 	public class SubtitleController : JavaObject {
 		const string Format = "(Landroid/media/MediaFormat;)";
-		const string Listener = "(Landroidx/media2/player/subtitle/MediaTimeProvider$OnMediaTimeListener;)V";
+		const string TimeListenerSignature = "(Landroidx/media2/player/subtitle/MediaTimeProvider$OnMediaTimeListener;)V";
 		readonly List<JavaObject> renderers = new List<JavaObject> ();
 		readonly List<SubtitleTrack> tracks = new List<SubtitleTrack> ();
 		JavaObject provider, listener, anchor;
@@ -57,11 +57,11 @@ namespace Dalvik.androidx.media2.player.subtitle {
 			if (track != null && !tracks.Contains (track))
 				return false;
 			if (selected != null)
-				provider?.Call ("cancelNotifications." + Listener, selected);
+				provider?.Call ("cancelNotifications." + TimeListenerSignature, selected);
 			selected = track;
 			anchor?.Call ("setSubtitleWidget.(Landroidx/media2/player/subtitle/SubtitleTrack$RenderingWidget;)V", Widget ());
 			if (track != null)
-				provider?.Call ("scheduleUpdate." + Listener, track);
+				provider?.Call ("scheduleUpdate." + TimeListenerSignature, track);
 			listener?.Call ("onSubtitleTrackSelected.(Landroidx/media2/player/subtitle/SubtitleTrack;)V", track);
 			return true;
 		}

@@ -9,12 +9,12 @@ namespace Dalvik.androidx.media2.player.subtitle {
 	public class SubtitleTrack : JavaObject {
 		public MediaFormat Format;
 		/// <summary>What the track draws into; the library's widgets are views of each renderer, here it only stands for one.</summary>
-		public readonly JavaObject Widget = new RenderingWidget ();
+		public readonly JavaObject Widget = new StandInWidget ();
 
 		[Java ("<init>.(Landroid/media/MediaFormat;)V")]
 		void Init (MediaFormat format) => Format = format;
 
 		[JavaClass ("androidx/media2/player/subtitle/SubtitleTrack$StandInWidget", Interfaces = new [] { "androidx/media2/player/subtitle/SubtitleTrack$RenderingWidget" })]
-		public class RenderingWidget : JavaObject {}
+		public class StandInWidget : JavaObject {}
 	}
 }
