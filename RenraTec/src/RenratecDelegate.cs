@@ -152,8 +152,7 @@ namespace Com.Renratec.Sdk
         [Register("didCacheInterstitial", "(Ljava/lang/String;)V", "GetDidCacheInterstitial_Ljava_lang_String_Handler")]
         public virtual unsafe void DidCacheInterstitial(string location)
         {
-            // The reference is created here and
-            // released in finally.
+            // The reference is created here and released in finally.
             IntPtr native_location = JNIEnv.NewString(location);
             try
             {
